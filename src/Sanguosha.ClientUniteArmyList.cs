@@ -12,25 +12,25 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
         // Fields 1 and 2 are written unconditionally, even when zero. Every other scalar below is
         // omitted when it holds its default value.
         int num = a.nID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         // A negative int32 is encoded as a 10-byte varint. Example: -1 takes ten bytes, while 1
         // takes one.
         global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
         int num2 = a.nOwnerID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
         int num3 = a.nState;
         // Zero is omitted, so a reader that sees no field 3 leaves nState at the object's existing
         // or default value. Zero and absent therefore cannot be told apart.
         if (num3 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
         }
         int num4 = a.nMapID;
         if (num4 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num4, b);
         }
         float num5 = a.nPosX;
@@ -52,7 +52,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
         int num7 = a.nTargetMapID;
         if (num7 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num7, b);
         }
         float num8 = a.nTargetPosX;
@@ -70,79 +70,79 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
         int num10 = a.nParamJianjun;
         if (num10 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num10, b);
         }
         int num11 = a.nParamJunJijiu;
         if (num11 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num11, b);
         }
         int num12 = a.nParamXianfeng;
         if (num12 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num12, b);
         }
         int num13 = a.nZhanliQiang;
         if (num13 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num13, b);
         }
         int num14 = a.nMoulueQiang;
         if (num14 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num14, b);
         }
         int num15 = a.nTongbingQiang;
         if (num15 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num15, b);
         }
         int num16 = a.nZhanliQi;
         if (num16 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num16, b);
         }
         int num17 = a.nMoulueQi;
         if (num17 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num17, b);
         }
         int num18 = a.nTongbingQi;
         if (num18 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num18, b);
         }
         int num19 = a.nZhanliGong;
         if (num19 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num19, b);
         }
         int num20 = a.nMoulueGong;
         if (num20 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num20, b);
         }
         int num21 = a.nTongbingGong;
         if (num21 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num21, b);
         }
         int num22 = a.nParamLoadValue;
         if (num22 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num22, b);
         }
         float num23 = a.fParamSpeedValue;
@@ -154,19 +154,19 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
         int num24 = a.nSNumQiang;
         if (num24 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num24, b);
         }
         int num25 = a.nSNumQi;
         if (num25 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num25, b);
         }
         int num26 = a.nSNumGong;
         if (num26 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num26, b);
         }
         // A null list writes nothing. An empty list also writes nothing, so after a round trip
@@ -236,25 +236,25 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
         int num27 = a.time_start;
         if (num27 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num27, b);
         }
         int num28 = a.time_finish;
         if (num28 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num28, b);
         }
         int num29 = a.target_id;
         if (num29 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num29, b);
         }
         int num30 = a.unite_leader_pid;
         if (num30 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num30, b);
         }
     }
@@ -926,7 +926,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
         int num = a.target_id;
         if (num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
         }
         // A null target name is omitted, while an empty string is still sent as a zero-length
@@ -941,7 +941,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
         int num2 = a.request_id;
         if (num2 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
         }
     }

@@ -1,54 +1,5 @@
 public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
-    /// Reads a FriendAsset from protobuf wire data, filling the given instance or creating one when
-    /// obj is null. The object is created lazily on the first field of any kind, so an empty
-    /// message still yields a new, registered instance.
-    /// </summary>
-    private static pp2.FriendAsset Read(pp2.FriendAsset obj, ProtoBuf.ProtoReader source)
-    {
-        int fieldNumber;
-        while ((fieldNumber = source.ReadFieldHeader()) > 0)
-{
-            System.Collections.Generic.List<pp2.FriendData> tmpList;
-            switch (fieldNumber)
-            {
-                case 1:
-                    // NoteObject registers the new instance with the reader right after
-                    // construction, before any nested read, so the object is known to the reader
-                    // while its children are still being read.
-                    if(obj == null) { obj = new pp2.FriendAsset(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    tmpList = obj.kFriendAsset;
-                    System.Collections.Generic.List<pp2.FriendData> _original_kFriendAsset = tmpList;
-                    if (tmpList == null) {tmpList = new System.Collections.Generic.List<pp2.FriendData>();}
-                    int num = source.FieldNumber;
-                    // Consecutive field-1 entries are read in one pass: TryReadFieldHeader
-                    // consumes the next header only if it has the same field number, so a run of
-                    // three friends costs one outer loop turn instead of three.
-                    do { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); pp2.FriendData item = Read((pp2.FriendData)null, source); ProtoBuf.ProtoReader.EndSubItem(token, source); tmpList.Add(item); } while (source.TryReadFieldHeader(num));
-                    // When the existing list was reused, items were appended in place and no
-                    // assignment is needed; only a freshly created list is stored back. Reading
-                    // into an object that already holds friends therefore appends rather than
-                    // replaces.
-                    System.Collections.Generic.List<pp2.FriendData> _finalVal_kFriendAsset = _original_kFriendAsset==tmpList ? null : tmpList;
-                    if(_finalVal_kFriendAsset != null) { obj.kFriendAsset = _finalVal_kFriendAsset; }
-                    break;
-                case 2:
-                    if(obj == null) { obj = new pp2.FriendAsset(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    obj.iFriendLimit = source.ReadInt32();
-                    break;
-                default:
-                    // Unknown field numbers still force creation of the object, then their payload
-                    // is skipped so newer senders with extra fields can be read.
-                    if(obj == null) { obj = new pp2.FriendAsset(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    source.SkipField();
-                    break;
-            }
-        }
-        // Guarantees a non-null result even when the stream has no fields at all.
-        if (obj == null) { obj = new pp2.FriendAsset(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-        return obj;
-    }
-    /// <summary>
     /// Writes each FriendData in kFriendReqList as its own length-prefixed field 1, in list order;
     /// a null list writes nothing, and an empty list writes nothing either, so both read back as
     /// whatever the target already holds.

@@ -16,7 +16,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 			uint x = a.set_id;
 			if((x != default(uint)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(x, b);
 			}
 		}
@@ -24,7 +24,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 			uint x = a.set_accepttime;
 			if((x != default(uint)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(x, b);
 			}
 		}
@@ -32,7 +32,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 			uint x = a.set_subindex;
 			if((x != default(uint)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(x, b);
 			}
 		}
@@ -40,7 +40,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 			uint x = a.set_subid;
 			if((x != default(uint)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(x, b);
 			}
 		}
@@ -48,7 +48,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 			uint x = a.set_chainid;
 			if((x != default(uint)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(x, b);
 			}
 		}
@@ -56,7 +56,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 			uint x = a.set_state;
 			if((x != default(uint)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(x, b);
 			}
 		}
@@ -64,7 +64,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 			uint x = a.set_substate;
 			if((x != default(uint)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(x, b);
 			}
 		}
@@ -80,7 +80,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 				 var z = en.Current;
 				{
 						uint y = z;
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
 						global::ProtoBuf.ProtoWriter.WriteUInt32(y, b);
 					}
 				}
@@ -90,7 +90,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 			uint x = a.set_count;
 			if((x != default(uint)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(x, b);
 			}
 		}
@@ -206,7 +206,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 								// HasSubValue stays true until the length-delimited block is used
 								// up, so an empty packed block adds nothing and leaves the list
 								// empty but non-null.
-								while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+								while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
 									x.Add(b.ReadUInt32());
 								global::ProtoBuf.ProtoReader.EndSubItem(token, b);
 							}
@@ -275,7 +275,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 			uint x = a.chain_id;
 			if((x != default(uint)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(x, b);
 			}
 		}
@@ -283,7 +283,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 			uint x = a.chain_accepttime;
 			if((x != default(uint)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(x, b);
 			}
 		}
@@ -291,7 +291,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 			uint x = a.chain_subindex;
 			if((x != default(uint)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(x, b);
 			}
 		}
@@ -299,7 +299,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 			uint x = a.chain_subid;
 			if((x != default(uint)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(x, b);
 			}
 		}
@@ -307,7 +307,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 			uint x = a.chain_state;
 			if((x != default(uint)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(x, b);
 			}
 		}
@@ -315,7 +315,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 			uint x = a.chain_count;
 			if((x != default(uint)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(x, b);
 			}
 		}
@@ -423,7 +423,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 			uint x = a.finished_main;
 			if((x != default(uint)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(x, b);
 			}
 		}
@@ -437,7 +437,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 				 var z = en.Current;
 				{
 						uint y = z;
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 						global::ProtoBuf.ProtoWriter.WriteUInt32(y, b);
 					}
 				}
@@ -531,7 +531,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 							if(b.WireType == global::ProtoBuf.WireType.String)
 							{
 								var token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-								while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+								while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
 									x.Add(b.ReadUInt32());
 								global::ProtoBuf.ProtoReader.EndSubItem(token, b);
 							}
@@ -677,7 +677,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 				 var z = en.Current;
 				{
 						uint y = z;
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 						global::ProtoBuf.ProtoWriter.WriteUInt32(y, b);
 					}
 				}
@@ -713,7 +713,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 							if(b.WireType == global::ProtoBuf.WireType.String)
 							{
 								var token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-								while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+								while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
 									x.Add(b.ReadUInt32());
 								global::ProtoBuf.ProtoReader.EndSubItem(token, b);
 							}
@@ -844,7 +844,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 			int x = a.level;
 			if((x != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteInt32(x, b);
 			}
 		}
@@ -860,7 +860,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 				 var z = en.Current;
 				{
 						int y = z;
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 						global::ProtoBuf.ProtoWriter.WriteInt32(y, b);
 					}
 				}
@@ -904,7 +904,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 							if(b.WireType == global::ProtoBuf.WireType.String)
 							{
 								var token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-								while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+								while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
 									x.Add(b.ReadInt32());
 								global::ProtoBuf.ProtoReader.EndSubItem(token, b);
 							}
@@ -951,7 +951,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 			int x = a.tech_type;
 			if((x != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteInt32(x, b);
 			}
 		}

@@ -166,13 +166,13 @@ int num = obj.type;
 if (num != 0)
 {
 // The header byte is (field << 3) | wire type. Field 1 as a varint gives 1 << 3 | 0 = 8.
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 int num2 = obj.expire_time;
 if (num2 != 0)
 {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num2, writer);
 }
 int num3 = obj.upgrade_complete_time;
@@ -180,7 +180,7 @@ int num3 = obj.upgrade_complete_time;
 // after this one must not sit behind this return.
 if (num3 == 0)
 	return;
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num3, writer);
 }
 /// <summary>
@@ -250,19 +250,19 @@ if (((object)obj).GetType() != (object)typeof(global::pp2.FiefProfitNode))
 int num = obj.profit_id;
 if (num != 0)
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 int num2 = obj.complete_time;
 if (num2 != 0)
 {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num2, writer);
 }
 int num3 = obj.factor;
 if (num3 == 0)
 	return;
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num3, writer);
 }
 /// <summary>
@@ -504,7 +504,7 @@ if (((object)obj).GetType() != (object)typeof(global::pp2.CSReqFiefBuildingInfo)
 int num = obj.type;
 if (num == 0)
 	return;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 /// <summary>
@@ -547,7 +547,7 @@ if (((object)obj).GetType() != (object)typeof(global::pp2.SCFiefBuildingInfo))
 int num = obj.type;
 if (num != 0)
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 // Sub-building entries go out as repeated field 2 in list order. The reader appends them in that
@@ -624,13 +624,13 @@ if (((object)obj).GetType() != (object)typeof(global::pp2.CSReqFiefSubBuildingIn
 int num = obj.type;
 if (num != 0)
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 int num2 = obj.sub_idx;
 if (num2 == 0)
 	return;
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num2, writer);
 }
 /// <summary>
@@ -687,7 +687,7 @@ if (((object)obj).GetType() != (object)typeof(global::pp2.SCFiefSubBuildingInfo)
 int num = obj.type;
 if (num != 0)
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 global::pp2.FiefSubBuildingInfo subBuilding = obj.sub_building;
@@ -757,14 +757,14 @@ if (((object)obj).GetType() != (object)typeof(global::pp2.CSReqFiefBuildingUpgra
 int num = obj.type;
 if (num != 0)
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 // The layout is the same as the sub-building request: 1 type, 2 sub_idx, each omitted when zero.
 int num2 = obj.sub_idx;
 if (num2 == 0)
 	return;
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num2, writer);
 }
 }

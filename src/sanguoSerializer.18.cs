@@ -19,12 +19,12 @@ public sealed partial class sanguoSerializer : TypeModel {
 		// the value was zero or was never sent. For example, army_id 0 writes no bytes for field
 		// 2.
 		if(val != default(int)) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}}
 		{int val = instance.army_id;
 		if(val != default(int)) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}}
 		{List<ClientCardInfo> list = instance.arr_career;
@@ -52,7 +52,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		foreach(int val in list) {
 			// Each int gets its own field header (unpacked); the readers also accept the packed
 			// form.
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}}
 		{List<FiefResUnit> list = instance.get_res;
@@ -72,13 +72,13 @@ public sealed partial class sanguoSerializer : TypeModel {
 		{List<int> list = instance.raw_bing;
 		if(list!=null)
 		foreach(int val in list) {
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}}
 		{List<int> list = instance.left_bing;
 		if(list!=null)
 		foreach(int val in list) {
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}}
   }
@@ -187,7 +187,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 	// Packed form: the sub-item bounds the block, and values are read until its length is used up;
 	// an empty block adds nothing but still leaves a non-null list on the member.
 	SubItemToken tok0 = ProtoReader.StartSubItem(source);
-	while(ProtoReader.HasSubValue(WireType.Varint, source)) {
+	while(ProtoReader.HasSubValue(WireType.Variant, source)) {
 		list4.Add(unchecked((int)source.ReadInt32()));
 	}
 	ProtoReader.EndSubItem(tok0, source);
@@ -246,7 +246,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 				} while(source.TryReadFieldHeader(fieldNumber));
 } else {
 	SubItemToken tok0 = ProtoReader.StartSubItem(source);
-	while(ProtoReader.HasSubValue(WireType.Varint, source)) {
+	while(ProtoReader.HasSubValue(WireType.Variant, source)) {
 		list7.Add(unchecked((int)source.ReadInt32()));
 	}
 	ProtoReader.EndSubItem(tok0, source);
@@ -272,7 +272,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 				} while(source.TryReadFieldHeader(fieldNumber));
 } else {
 	SubItemToken tok0 = ProtoReader.StartSubItem(source);
-	while(ProtoReader.HasSubValue(WireType.Varint, source)) {
+	while(ProtoReader.HasSubValue(WireType.Variant, source)) {
 		list8.Add(unchecked((int)source.ReadInt32()));
 	}
 	ProtoReader.EndSubItem(tok0, source);
@@ -309,46 +309,46 @@ public sealed partial class sanguoSerializer : TypeModel {
     TypeModel.ThrowUnexpectedSubtype(typeof(DetailBattleInfoNew), instance.GetType());
 		{int val = instance.attack_equimp_dmg;
 		if(val != default(int)) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}}
 		{int val = instance.defend_equimp_dmg;
 		if(val != default(int)) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}}
 		{int val = instance.attack_gong_dmg;
 		if(val != default(int)) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}}
 		{int val = instance.defend_gong_dmg;
 		if(val != default(int)) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}}
 		{List<int> list = instance.attack_raw_bing;
 		if(list!=null)
 		foreach(int val in list) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}}
 		{List<int> list = instance.defend_raw_bing;
 		if(list!=null)
 		foreach(int val in list) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}}
 		{List<int> list = instance.attack_left_bing;
 		if(list!=null)
 		foreach(int val in list) {
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}}
 		{List<int> list = instance.defend_left_bing;
 		if(list!=null)
 		foreach(int val in list) {
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}}
 		{List<FiefBattleOneRoundMsg> list = instance.arr_round;
@@ -419,7 +419,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 				} while(source.TryReadFieldHeader(fieldNumber));
 } else {
 	SubItemToken tok0 = ProtoReader.StartSubItem(source);
-	while(ProtoReader.HasSubValue(WireType.Varint, source)) {
+	while(ProtoReader.HasSubValue(WireType.Variant, source)) {
 		list0.Add(unchecked((int)source.ReadInt32()));
 	}
 	ProtoReader.EndSubItem(tok0, source);
@@ -447,7 +447,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 				} while(source.TryReadFieldHeader(fieldNumber));
 } else {
 	SubItemToken tok0 = ProtoReader.StartSubItem(source);
-	while(ProtoReader.HasSubValue(WireType.Varint, source)) {
+	while(ProtoReader.HasSubValue(WireType.Variant, source)) {
 		list1.Add(unchecked((int)source.ReadInt32()));
 	}
 	ProtoReader.EndSubItem(tok0, source);
@@ -473,7 +473,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 				} while(source.TryReadFieldHeader(fieldNumber));
 } else {
 	SubItemToken tok0 = ProtoReader.StartSubItem(source);
-	while(ProtoReader.HasSubValue(WireType.Varint, source)) {
+	while(ProtoReader.HasSubValue(WireType.Variant, source)) {
 		list2.Add(unchecked((int)source.ReadInt32()));
 	}
 	ProtoReader.EndSubItem(tok0, source);
@@ -499,7 +499,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 				} while(source.TryReadFieldHeader(fieldNumber));
 } else {
 	SubItemToken tok0 = ProtoReader.StartSubItem(source);
-	while(ProtoReader.HasSubValue(WireType.Varint, source)) {
+	while(ProtoReader.HasSubValue(WireType.Variant, source)) {
 		list3.Add(unchecked((int)source.ReadInt32()));
 	}
 	ProtoReader.EndSubItem(tok0, source);

@@ -63,7 +63,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		if(instance.playerid!=null) { List<int> list = instance.playerid; for(int i = 0; i < list.Count; i++) { int l = list[i];
 			// Each entry costs a one-byte tag plus the varint. A negative id is sign-extended to
 			// 10 bytes: -1 takes 10 bytes, while 300 takes 2.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)l, dest);
 		}}
 	}
@@ -83,7 +83,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 					// may be followed by more field-1 entries.
 					if(source.WireType == WireType.String) {
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						while(ProtoReader.HasSubValue(WireType.Varint, source)) { int val = source.ReadInt32();
+						while(ProtoReader.HasSubValue(WireType.Variant, source)) { int val = source.ReadInt32();
 							list.Add(val);
 						}
 						// EndSubItem checks that the packed block was consumed exactly to its
@@ -123,15 +123,15 @@ public sealed partial class sanguoSerializer : TypeModel {
 	private static void Write(global::pp2.RemotePlayerInfo instance, ProtoWriter dest) {
 		if((object)instance.GetType() != (object)typeof(global::pp2.RemotePlayerInfo)) ThrowUnexpectedSubtype(typeof(global::pp2.RemotePlayerInfo), instance.GetType());
 		{ int val = (int)instance.playerid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)val, dest);
 		}
 		{ int val = (int)instance.zhanLevel;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)val, dest);
 		}
 		{ int val = (int)instance.avatarid;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)val, dest);
 		}
 		// A null name is left out, and the reader then keeps whatever the object already holds. An
@@ -185,7 +185,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 	private static void Write(global::pp2.SCRemotePlayerDetailedInfo instance, ProtoWriter dest) {
 		if((object)instance.GetType() != (object)typeof(global::pp2.SCRemotePlayerDetailedInfo)) ThrowUnexpectedSubtype(typeof(global::pp2.SCRemotePlayerDetailedInfo), instance.GetType());
 		{ int val = (int)instance.iRemotePlayerID;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)val, dest);
 		}
 		if(instance.strRemotePlayerName!=null) { string val = instance.strRemotePlayerName;
@@ -193,15 +193,15 @@ public sealed partial class sanguoSerializer : TypeModel {
 			ProtoWriter.WriteString((string)val, dest);
 		}
 		{ int val = (int)instance.iZhanValue;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)val, dest);
 		}
 		{ int val = (int)instance.iZhanLvl;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)val, dest);
 		}
 		{ int val = (int)instance.iArenaLvl;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)val, dest);
 		}
 		// Each card is a separate length-delimited field-10 entry with tag (10 << 3) | 2 = 82.
@@ -216,7 +216,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		// A zero value is not written. On reading, the member then keeps the object's existing
 		// value.
 		if(instance.challengeDisable != 0) { int val = (int)instance.challengeDisable;
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)val, dest);
 		}
 	}
@@ -296,11 +296,11 @@ public sealed partial class sanguoSerializer : TypeModel {
 	private static void Write(global::pp2.SCViewObject instance, ProtoWriter dest) {
 		if((object)instance.GetType() != (object)typeof(global::pp2.SCViewObject)) ThrowUnexpectedSubtype(typeof(global::pp2.SCViewObject), instance.GetType());
 		if(instance.gameObjectType != 0) { int val = (int)instance.gameObjectType;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)val, dest);
 		}
 		if(instance.objectGUID != 0) { int val = (int)instance.objectGUID;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)val, dest);
 		}
 		// The comparison with 0f also treats -0f as zero, so negative zero is not sent. NaN
@@ -323,11 +323,11 @@ public sealed partial class sanguoSerializer : TypeModel {
 			ProtoWriter.WriteString((string)val, dest);
 		}
 		if(instance.avatarid != 0) { int val = (int)instance.avatarid;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)val, dest);
 		}
 		if(instance.npcID != 0) { int val = (int)instance.npcID;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)val, dest);
 		}
 	}
@@ -501,7 +501,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 			ProtoWriter.WriteSingle((float)val, dest);
 		}
 		{ int val = (int)instance.mapid;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)val, dest);
 		}
 	}
@@ -553,25 +553,106 @@ public sealed partial class sanguoSerializer : TypeModel {
 	private static void Write(global::pp2.CSBattle instance, ProtoWriter dest) {
 		if((object)instance.GetType() != (object)typeof(global::pp2.CSBattle)) ThrowUnexpectedSubtype(typeof(global::pp2.CSBattle), instance.GetType());
 		{ int val = (int)instance.battleType;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)val, dest);
 		}
 		// entryNpcID, battleNpcID, questID and entryNpcGUID share the same zero-means-absent rule.
 		if(instance.entryNpcID != 0) { int val = (int)instance.entryNpcID;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)val, dest);
 		}
 		if(instance.battleNpcID != 0) { int val = (int)instance.battleNpcID;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)val, dest);
 		}
 		if(instance.questID != 0) { int val = (int)instance.questID;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)val, dest);
 		}
 		if(instance.entryNpcGUID != 0) { int val = (int)instance.entryNpcGUID;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)val, dest);
 		}
+	}
+	private static global::pp2.CSBattle Read(global::pp2.CSBattle instance, ProtoReader source) {
+		int field;
+		while((field = source.ReadFieldHeader()) > 0) {
+			switch(field) {
+			case 1: {
+				if(instance==null) { global::pp2.CSBattle tmp = new global::pp2.CSBattle(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+				instance.battleType = source.ReadInt32();
+				continue;
+			}
+			case 2: {
+				if(instance==null) { global::pp2.CSBattle tmp = new global::pp2.CSBattle(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+				instance.entryNpcID = source.ReadInt32();
+				continue;
+			}
+			case 3: {
+				if(instance==null) { global::pp2.CSBattle tmp = new global::pp2.CSBattle(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+				instance.battleNpcID = source.ReadInt32();
+				continue;
+			}
+			case 4: {
+				if(instance==null) { global::pp2.CSBattle tmp = new global::pp2.CSBattle(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+				instance.questID = source.ReadInt32();
+				continue;
+			}
+			case 5: {
+				if(instance==null) { global::pp2.CSBattle tmp = new global::pp2.CSBattle(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+				instance.entryNpcGUID = source.ReadInt32();
+				continue;
+			}
+			default: {
+				if(instance==null) { global::pp2.CSBattle tmp = new global::pp2.CSBattle(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+				source.SkipField();
+				continue;
+			}
+			}
+		}
+		if(instance==null) { global::pp2.CSBattle tmp = new global::pp2.CSBattle(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+		return instance;
+	}
+	// No member of SCDataUser, OneTroop, SCDataOneTroop, SCDataTroopOnePlan, SCDataTroopPlans or
+	// OneCard is known, so each writes nothing and skips every field it reads.
+	private static void Write(global::pp2.SCDataUser instance, ProtoWriter dest) { WriteNoMembers(instance, dest); }
+	private static global::pp2.SCDataUser Read(global::pp2.SCDataUser instance, ProtoReader source) { return ReadNoMembers(instance, source); }
+	private static void Write(global::pp2.OneTroop instance, ProtoWriter dest) { WriteNoMembers(instance, dest); }
+	private static global::pp2.OneTroop Read(global::pp2.OneTroop instance, ProtoReader source) { return ReadNoMembers(instance, source); }
+	private static void Write(global::pp2.SCDataOneTroop instance, ProtoWriter dest) { WriteNoMembers(instance, dest); }
+	private static global::pp2.SCDataOneTroop Read(global::pp2.SCDataOneTroop instance, ProtoReader source) { return ReadNoMembers(instance, source); }
+	private static void Write(global::pp2.SCDataTroopOnePlan instance, ProtoWriter dest) { WriteNoMembers(instance, dest); }
+	private static global::pp2.SCDataTroopOnePlan Read(global::pp2.SCDataTroopOnePlan instance, ProtoReader source) { return ReadNoMembers(instance, source); }
+	private static void Write(global::pp2.SCDataTroopPlans instance, ProtoWriter dest) { WriteNoMembers(instance, dest); }
+	private static global::pp2.SCDataTroopPlans Read(global::pp2.SCDataTroopPlans instance, ProtoReader source) { return ReadNoMembers(instance, source); }
+	private static void Write(global::pp2.OneCard instance, ProtoWriter dest) { WriteNoMembers(instance, dest); }
+	private static global::pp2.OneCard Read(global::pp2.OneCard instance, ProtoReader source) { return ReadNoMembers(instance, source); }
+	private static void WriteNoMembers<T>(T instance, ProtoWriter dest) {
+		if((object)instance.GetType() != (object)typeof(T)) ThrowUnexpectedSubtype(typeof(T), instance.GetType());
+	}
+	private static T ReadNoMembers<T>(T instance, ProtoReader source) where T : class, new() {
+		while(source.ReadFieldHeader() > 0) {
+			if(instance==null) { T tmp = new T(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+			source.SkipField();
+		}
+		if(instance==null) { T tmp = new T(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+		return instance;
+	}
+	private static void Write(global::pp2.SCDataCards instance, ProtoWriter dest) {
+		if((object)instance.GetType() != (object)typeof(global::pp2.SCDataCards)) ThrowUnexpectedSubtype(typeof(global::pp2.SCDataCards), instance.GetType());
+		if(instance.capacity != 0) { int val = (int)instance.capacity;
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			ProtoWriter.WriteInt32((int)val, dest);
+		}
+		if(instance.cards!=null) { List<global::pp2.OneCard> list = instance.cards; for(int i = 0; i < list.Count; i++) { global::pp2.OneCard l = list[i];
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem((object)l, dest);
+			Write((global::pp2.OneCard)l, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}}
+		if(instance.collect_flags!=null) { List<uint> list = instance.collect_flags; for(int i = 0; i < list.Count; i++) { uint l = list[i];
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+			ProtoWriter.WriteUInt32((uint)l, dest);
+		}}
 	}
 }

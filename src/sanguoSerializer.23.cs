@@ -6,7 +6,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
     /// Returns the position of the type in knownTypes, or -1 when the type is not listed. Only
     /// exact type matches count; a subclass returns -1 unless it is listed itself.
     /// </summary>
-    protected int GetKeyImpl(System.Type type)
+    protected override int GetKeyImpl(System.Type type)
     {
         return System.Array.IndexOf(knownTypes, type);
     }
@@ -16,7 +16,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
     /// InvalidCastException or picks the wrong writer. A key with no case, including -1, writes
     /// nothing.
     /// </summary>
-    protected internal void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
     {
         switch(key)
         {

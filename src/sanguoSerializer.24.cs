@@ -9,7 +9,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
     /// b is the instance to read into and c is the reader positioned on that object's data. The
     /// result is what the matching Read overload returns.
     /// </summary>
-    protected  internal override object Deserialize(int a, object b, ProtoBuf.ProtoReader c)
+    protected override object Deserialize(int a, object b, ProtoBuf.ProtoReader c)
     {
         // This switch must cover exactly the indices 0 to 172, one case per knownTypes entry, in
         // the same order. If the array grows and no case is added, the new type falls through to

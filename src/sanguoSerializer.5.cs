@@ -80,7 +80,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 			// prototype is written even when 0, so it is always present on the wire, unlike the
 			// zero-skipped fields of OneResource and CommonCD.
 			int val =obj.prototype;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
@@ -138,7 +138,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		}
 		{
 			int val =obj.server_time;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 	}
@@ -177,14 +177,14 @@ public sealed partial class sanguoSerializer : TypeModel {
 			// Zero is the default and is omitted; a reader with no field 1 leaves resourceID at
 			// its constructed value, which must be 0 for the round trip to hold.
 			if (val != 0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		{
 			int val =obj.ResourceValue;
 			if (val != 0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
@@ -304,7 +304,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 			// in five bytes, e.g. 3000000000 encodes as five bytes.
 			uint val =obj.time;
 			if (val != 0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 		}
@@ -313,28 +313,28 @@ public sealed partial class sanguoSerializer : TypeModel {
 			// Negative ints written with WriteInt32 take ten bytes as varints, e.g. -1 becomes ten
 			// bytes, while 1 takes one.
 			if (val != 0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		{
 			int val =obj.value;
 			if (val != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		{
 			int val =obj.param1;
 			if (val != 0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		{
 			int val =obj.param2;
 			if (val != 0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
@@ -417,7 +417,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 			List<uint> val =obj.intValues;
 			if (val != null)
 				for (int i = 0; i < val.Count; i++) {
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(val[i], dest);
 				}
 		}
@@ -435,7 +435,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 			List<int> val =obj.limitValues;
 			if (val != null)
 				for (int i = 0; i < val.Count; i++) {
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val[i], dest);
 				}
 		}
@@ -444,7 +444,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 			// 0.
 			long val =obj.systemOpenFlag;
 			if (val != 0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(val, dest);
 			}
 		}
@@ -509,7 +509,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 						= ProtoReader.StartSubItem(source);
 						// Inside a packed block values are read until the sub-item's length is
 						// used up; an empty block adds nothing but still leaves a non-null list.
-						while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+						while (ProtoReader.HasSubValue(WireType.Variant, source)) {
 							list.Add(source.ReadUInt32());
 						}
 						ProtoReader.EndSubItem(token, source);
@@ -565,7 +565,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 					} else {
 						SubItemToken token
 						= ProtoReader.StartSubItem(source);
-						while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+						while (ProtoReader.HasSubValue(WireType.Variant, source)) {
 							list.Add(source.ReadInt32());
 						}
 						ProtoReader.EndSubItem(token, source);
@@ -601,12 +601,12 @@ public sealed partial class sanguoSerializer : TypeModel {
 			int val =obj.prototype;
 			// avatar and prototype are always written, even when 0, so the peer can tell a sent
 			// zero from an absent field only by this rule.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val =obj.avatar;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
@@ -669,14 +669,14 @@ public sealed partial class sanguoSerializer : TypeModel {
 		}
 		{
 			int val =obj.prototype;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val =obj.result;
 			// result is always sent, so a zero result code is present on the wire rather than
 			// implied.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 	}
@@ -720,14 +720,14 @@ public sealed partial class sanguoSerializer : TypeModel {
 		}
 		{
 			int val =obj.prototype;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			// cardcsvid is sent even when 0, matching the other unconditional int fields in
 			// request messages.
 			int val =obj.cardcsvid;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 	}
@@ -771,12 +771,12 @@ public sealed partial class sanguoSerializer : TypeModel {
 		}
 		{
 			int val =obj.prototype;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val =obj.goodstype;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{

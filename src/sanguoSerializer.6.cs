@@ -93,27 +93,27 @@ public sealed partial class sanguoSerializer: ProtoBuf.Meta.TypeModel {
         // receive all seven values, unlike GameEvent and WarriorDesc, which leave zeros off the
         // wire.
         int loc = instance.cardStatus;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // WriteInt32 with Varint follows the protobuf int32 rule: a negative value is
         // sign-extended. For example, -1 takes 10 bytes on the wire, while 1 takes one byte.
         ProtoBuf.ProtoWriter.WriteInt32(loc, dest);
         int val = instance.goodsid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         int num = instance.guid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         int num2 = instance.cardID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         int num3 = instance.cardLevel;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
         int num4 = instance.cardAdvLevel;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
         int num5 = instance.consumeCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
     }
     
@@ -224,10 +224,10 @@ public sealed partial class sanguoSerializer: ProtoBuf.Meta.TypeModel {
         }
         
         int loc = instance.prototype;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(loc, dest);
         int val = instance.rspType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         List<pp2.SCShopCardData> num = instance.cards;
         
@@ -373,7 +373,7 @@ public sealed partial class sanguoSerializer: ProtoBuf.Meta.TypeModel {
         // A zero eventtype is left off the wire. Read does not touch a field that is absent, so
         // the receiver keeps the instance's own value for eventtype.
         if (num != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);  
         }
         
@@ -388,7 +388,7 @@ public sealed partial class sanguoSerializer: ProtoBuf.Meta.TypeModel {
                         int item = enumerator.Current;
                         // Repeated numbers are written unpacked, one header per value. Read
                         // accepts this form as well as the packed form.
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                         ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                         continue;
                     }
@@ -422,7 +422,7 @@ public sealed partial class sanguoSerializer: ProtoBuf.Meta.TypeModel {
                 while (enumerator.MoveNext()) {
                     {
                         long item = enumerator.Current;
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                         ProtoBuf.ProtoWriter.WriteInt64(item, dest);
                         continue;
                     }
@@ -439,7 +439,7 @@ public sealed partial class sanguoSerializer: ProtoBuf.Meta.TypeModel {
                 while (enumerator.MoveNext()) {
                     {
                         uint item = enumerator.Current;
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                         // Unsigned values are written as plain varints with no sign extension, so
                         // a uint never takes more than 5 bytes.
                         ProtoBuf.ProtoWriter.WriteUInt32(item, dest);
@@ -458,7 +458,7 @@ public sealed partial class sanguoSerializer: ProtoBuf.Meta.TypeModel {
                 while (enumerator.MoveNext()) {
                     {
                         ulong item = enumerator.Current;
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                         ProtoBuf.ProtoWriter.WriteUInt64(item, dest);
                         continue;
                     }
@@ -518,7 +518,7 @@ public sealed partial class sanguoSerializer: ProtoBuf.Meta.TypeModel {
                         // HasSubValue is true while bytes remain inside the packed block opened by
                         // StartSubItem. EndSubItem then checks that the block was consumed
                         // exactly.
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                             name.Add(source.ReadInt32());
                         }
                         
@@ -597,7 +597,7 @@ public sealed partial class sanguoSerializer: ProtoBuf.Meta.TypeModel {
                     else {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                             name.Add(source.ReadInt64());
                         }
                         
@@ -640,7 +640,7 @@ public sealed partial class sanguoSerializer: ProtoBuf.Meta.TypeModel {
                     else {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                             name.Add(source.ReadUInt32());
                         }
                         
@@ -683,7 +683,7 @@ public sealed partial class sanguoSerializer: ProtoBuf.Meta.TypeModel {
                     else {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                             name.Add(source.ReadUInt64());
                         }
                         
@@ -733,7 +733,7 @@ public sealed partial class sanguoSerializer: ProtoBuf.Meta.TypeModel {
         int loc = instance.id;
         
         if (loc != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(loc, dest);  
         }
         
@@ -750,7 +750,7 @@ public sealed partial class sanguoSerializer: ProtoBuf.Meta.TypeModel {
         int num = instance.militype;
         
         if (num != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);  
         }
         
@@ -773,42 +773,42 @@ public sealed partial class sanguoSerializer: ProtoBuf.Meta.TypeModel {
         int num4 = instance.nation;
         
         if (num4 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num4, dest);  
         }
         
         int num5 = instance.csvid;
         
         if (num5 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num5, dest);  
         }
         
         int num6 = instance.shangzhen_index;
         
         if (num6 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num6, dest);  
         }
         
         int num7 = instance.adv_lvl;
         
         if (num7 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num7, dest);  
         }
         
         int num8 = instance.up_lvl;
         
         if (num8 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num8, dest);  
         }
         
         int num9 = instance.gender;
         
         if (num9 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num9, dest);  
         }
         
@@ -842,7 +842,7 @@ public sealed partial class sanguoSerializer: ProtoBuf.Meta.TypeModel {
                 while (enumerator.MoveNext()) {
                     {
                         int item = enumerator.Current;
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
                         ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                         continue;
                     }
@@ -862,7 +862,7 @@ public sealed partial class sanguoSerializer: ProtoBuf.Meta.TypeModel {
                 while (enumerator.MoveNext()) {
                     {
                         int item = enumerator.Current;
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
                         ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                         continue;
                     }
@@ -875,7 +875,7 @@ public sealed partial class sanguoSerializer: ProtoBuf.Meta.TypeModel {
         // The flag goes on the wire only when true. False and absent mean the same thing to a
         // reader.
         if (num13 != false) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(num13, dest);        
         }
     }

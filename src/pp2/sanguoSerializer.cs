@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace pp2
-{
 public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel { 
   /// <summary>
   /// Reads one ClientUniteArmyList message field by field. When instance is null, a new object is
@@ -583,5 +581,4 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteInt32(x23, dest);
     }
   }
-}
 }

@@ -1,8 +1,6 @@
 using System;
 using ProtoBuf.Meta;
 
-namespace sanguoSerializer
-{
     public sealed partial class sanguoSerializer : TypeModel
     {
         /// <summary>
@@ -20,7 +18,7 @@ namespace sanguoSerializer
                 val = obj.tech_type;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -30,7 +28,7 @@ namespace sanguoSerializer
                 val = obj.attr_type;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -82,7 +80,7 @@ namespace sanguoSerializer
                 val = obj.activityid;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -92,7 +90,7 @@ namespace sanguoSerializer
                 val = obj.count;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -102,7 +100,7 @@ namespace sanguoSerializer
                 val0 = obj.opentime;
                 if(val0 != default(uint))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteUInt32((uint)val0, writer);
                 }
         
@@ -165,7 +163,7 @@ namespace sanguoSerializer
                 val = obj.activevalue;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -176,7 +174,7 @@ namespace sanguoSerializer
             {
                 foreach (int item in list0)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)item, writer);
                 }
             }
@@ -210,7 +208,7 @@ namespace sanguoSerializer
                             ProtoBuf.SubItemToken readToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Passing null makes the nested Read create a new item for each
                             // element, even when that element's sub-message is empty.
-                            pp2.SCActivityItem val = Read(null, reader);
+                            pp2.SCActivityItem val = Read((pp2.SCActivityItem)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(readToken, reader);
                             tmp.Add(val);
                         } while (reader.TryReadFieldHeader(field));
@@ -247,7 +245,7 @@ namespace sanguoSerializer
                         else
                         {
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) orig0.Add(reader.ReadInt32());
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) orig0.Add(reader.ReadInt32());
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         }
                         System.Collections.Generic.List<int> finalValue0 = ReferenceEquals(coll0, orig0) ? null : orig0;
@@ -277,7 +275,7 @@ namespace sanguoSerializer
                 val = obj.success;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -311,7 +309,7 @@ namespace sanguoSerializer
             
         
             val = obj.nID;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
             // The card GUIDs are written unpacked as field 2, one header per element, and zero
             // entries are kept. The order of the list is preserved.
@@ -320,7 +318,7 @@ namespace sanguoSerializer
             {
                 foreach (int item in list)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)item, writer);
                 }
             }
@@ -330,7 +328,7 @@ namespace sanguoSerializer
                 val = obj.nGUIDJianjun;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -339,7 +337,7 @@ namespace sanguoSerializer
                 val = obj.nGUIDJunjijiu;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -348,7 +346,7 @@ namespace sanguoSerializer
                 val = obj.nGUIDXianfeng;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -357,7 +355,7 @@ namespace sanguoSerializer
                 val = obj.nQiangSNum;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -366,7 +364,7 @@ namespace sanguoSerializer
                 val = obj.nQiSNum;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -375,7 +373,7 @@ namespace sanguoSerializer
                 val = obj.nGongSNum;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -411,7 +409,7 @@ namespace sanguoSerializer
                         else
                         {
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) orig.Add(reader.ReadInt32());
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) orig.Add(reader.ReadInt32());
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         }
                         System.Collections.Generic.List<int> finalValue = ReferenceEquals(coll, orig) ? null : orig;
@@ -465,7 +463,7 @@ namespace sanguoSerializer
                 val = obj.total_produce;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -475,7 +473,7 @@ namespace sanguoSerializer
                 val = obj.current_procuce;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -537,7 +535,7 @@ namespace sanguoSerializer
             
         
             val = obj.nID;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
         
             
@@ -545,7 +543,7 @@ namespace sanguoSerializer
                 val = obj.nType;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -554,7 +552,7 @@ namespace sanguoSerializer
                 val = obj.nMapID;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -587,7 +585,7 @@ namespace sanguoSerializer
                 val = obj.nTargetMapID;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -628,7 +626,7 @@ namespace sanguoSerializer
                 val = obj.nParam1;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -638,7 +636,7 @@ namespace sanguoSerializer
                 val = obj.start_time;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -648,7 +646,7 @@ namespace sanguoSerializer
                 val = obj.finish_time;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -658,7 +656,7 @@ namespace sanguoSerializer
                 val = obj.avatar;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -668,7 +666,7 @@ namespace sanguoSerializer
                 val = obj.level;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -679,7 +677,7 @@ namespace sanguoSerializer
             {
                 foreach (int item in list)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)item, writer);
                 }
             }
@@ -692,7 +690,7 @@ namespace sanguoSerializer
                 val2 = obj.dead;
                 if(val2 != default(bool))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteBoolean((bool)val2, writer);
                 }
         
@@ -702,7 +700,7 @@ namespace sanguoSerializer
                 val = obj.owner_id;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -722,7 +720,7 @@ namespace sanguoSerializer
                 val = obj.unit_state;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         
@@ -732,9 +730,8 @@ namespace sanguoSerializer
                 val = obj.zhanliLevel;
                 if(val != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 }
         }
     }
-}
