@@ -4,174 +4,174 @@ using System.Collections.Generic;
 
 public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
 {
-    private static void Write(global::pp2.ClientArmyInfo a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::pp2.ClientArmyInfo obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is accepted. A derived instance throws here instead of being written
         // with its extra members silently dropped.
-        if (((object)a).GetType() != (object)typeof(global::pp2.ClientArmyInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pp2.ClientArmyInfo), ((object)a).GetType());
+        if (((object)obj).GetType() != (object)typeof(global::pp2.ClientArmyInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pp2.ClientArmyInfo), ((object)obj).GetType());
         // Fields 1 and 2 are written unconditionally, even when zero. Every other scalar below is
         // omitted when it holds its default value.
-        int num = a.nID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+        int num = obj.nID;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // A negative int32 is encoded as a 10-byte varint. Example: -1 takes ten bytes, while 1
         // takes one.
-        global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
-        int num2 = a.nOwnerID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
-        int num3 = a.nState;
+        global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        int num2 = obj.nOwnerID;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+        int num3 = obj.nState;
         // Zero is omitted, so a reader that sees no field 3 leaves nState at the object's existing
         // or default value. Zero and absent therefore cannot be told apart.
         if (num3 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
         }
-        int num4 = a.nMapID;
+        int num4 = obj.nMapID;
         if (num4 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num4, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
         }
-        float num5 = a.nPosX;
+        float num5 = obj.nPosX;
         // A float is skipped when it compares equal to 0. That includes -0.0, so a negative zero
         // reads back as the default. NaN compares unequal and is still written.
         if (num5 != 0)
         {
             // Fixed32 always takes 4 bytes after the header, whatever the value. Example: 12.5f
             // costs a 1-byte header plus 4 bytes.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, b);
-            global::ProtoBuf.ProtoWriter.WriteSingle(num5, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, dest);
+            global::ProtoBuf.ProtoWriter.WriteSingle(num5, dest);
         }
-        float num6 = a.nPosy;
+        float num6 = obj.nPosy;
         if (num6 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, b);
-            global::ProtoBuf.ProtoWriter.WriteSingle(num6, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, dest);
+            global::ProtoBuf.ProtoWriter.WriteSingle(num6, dest);
         }
-        int num7 = a.nTargetMapID;
+        int num7 = obj.nTargetMapID;
         if (num7 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num7, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
         }
-        float num8 = a.nTargetPosX;
+        float num8 = obj.nTargetPosX;
         if (num8 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Fixed32, b);
-            global::ProtoBuf.ProtoWriter.WriteSingle(num8, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Fixed32, dest);
+            global::ProtoBuf.ProtoWriter.WriteSingle(num8, dest);
         }
-        float num9 = a.nTargetPosy;
+        float num9 = obj.nTargetPosy;
         if (num9 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Fixed32, b);
-            global::ProtoBuf.ProtoWriter.WriteSingle(num9, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Fixed32, dest);
+            global::ProtoBuf.ProtoWriter.WriteSingle(num9, dest);
         }
-        int num10 = a.nParamJianjun;
+        int num10 = obj.nParamJianjun;
         if (num10 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num10, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
         }
-        int num11 = a.nParamJunJijiu;
+        int num11 = obj.nParamJunJijiu;
         if (num11 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num11, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
         }
-        int num12 = a.nParamXianfeng;
+        int num12 = obj.nParamXianfeng;
         if (num12 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num12, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num12, dest);
         }
-        int num13 = a.nZhanliQiang;
+        int num13 = obj.nZhanliQiang;
         if (num13 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num13, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num13, dest);
         }
-        int num14 = a.nMoulueQiang;
+        int num14 = obj.nMoulueQiang;
         if (num14 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num14, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num14, dest);
         }
-        int num15 = a.nTongbingQiang;
+        int num15 = obj.nTongbingQiang;
         if (num15 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num15, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num15, dest);
         }
-        int num16 = a.nZhanliQi;
+        int num16 = obj.nZhanliQi;
         if (num16 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num16, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num16, dest);
         }
-        int num17 = a.nMoulueQi;
+        int num17 = obj.nMoulueQi;
         if (num17 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num17, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num17, dest);
         }
-        int num18 = a.nTongbingQi;
+        int num18 = obj.nTongbingQi;
         if (num18 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num18, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num18, dest);
         }
-        int num19 = a.nZhanliGong;
+        int num19 = obj.nZhanliGong;
         if (num19 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num19, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num19, dest);
         }
-        int num20 = a.nMoulueGong;
+        int num20 = obj.nMoulueGong;
         if (num20 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num20, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num20, dest);
         }
-        int num21 = a.nTongbingGong;
+        int num21 = obj.nTongbingGong;
         if (num21 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num21, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num21, dest);
         }
-        int num22 = a.nParamLoadValue;
+        int num22 = obj.nParamLoadValue;
         if (num22 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num22, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num22, dest);
         }
-        float num23 = a.fParamSpeedValue;
+        float num23 = obj.fParamSpeedValue;
         if (num23 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Fixed32, b);
-            global::ProtoBuf.ProtoWriter.WriteSingle(num23, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Fixed32, dest);
+            global::ProtoBuf.ProtoWriter.WriteSingle(num23, dest);
         }
-        int num24 = a.nSNumQiang;
+        int num24 = obj.nSNumQiang;
         if (num24 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num24, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num24, dest);
         }
-        int num25 = a.nSNumQi;
+        int num25 = obj.nSNumQi;
         if (num25 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num25, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num25, dest);
         }
-        int num26 = a.nSNumGong;
+        int num26 = obj.nSNumGong;
         if (num26 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num26, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num26, dest);
         }
         // A null list writes nothing. An empty list also writes nothing, so after a round trip
         // both may read back as null or as whatever list the target already had.
-        List<global::pp2.ClientCardInfo> list = a.arrCardInfo;
+        List<global::pp2.ClientCardInfo> list = obj.arrCardInfo;
         if (list != null)
         {
             using (global::System.Collections.Generic.List<global::pp2.ClientCardInfo>.Enumerator enumerator = list.GetEnumerator())
@@ -181,81 +181,81 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                     global::pp2.ClientCardInfo current = enumerator.Current;
                     // Each card is written as its own field-27 entry (repeated, not packed), with
                     // a length-delimited sub-message.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.String, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.String, dest);
                     // StartSubItem and EndSubItem must bracket the nested write so that the length
                     // prefix is fixed up. Dropping either one corrupts the rest of the stream.
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, b);
-                    sanguoSerializer.Write(current, b);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+                    sanguoSerializer.Write(current, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
         // Single card slots are written only when set. A null slot is absent on the wire, and the
         // reader then keeps whatever card the target already had.
-        global::pp2.ClientCardInfo clientCardInfo = a.cardInfoXianfeng;
+        global::pp2.ClientCardInfo clientCardInfo = obj.cardInfoXianfeng;
         if (clientCardInfo != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(clientCardInfo, b);
-            sanguoSerializer.Write(clientCardInfo, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token2, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(clientCardInfo, dest);
+            sanguoSerializer.Write(clientCardInfo, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
         }
-        global::pp2.ClientCardInfo clientCardInfo2 = a.cardInfoJianjun;
+        global::pp2.ClientCardInfo clientCardInfo2 = obj.cardInfoJianjun;
         if (clientCardInfo2 != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(clientCardInfo2, b);
-            sanguoSerializer.Write(clientCardInfo2, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token3, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(clientCardInfo2, dest);
+            sanguoSerializer.Write(clientCardInfo2, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
         }
-        global::pp2.ClientCardInfo clientCardInfo3 = a.cardInfoJunjijiu;
+        global::pp2.ClientCardInfo clientCardInfo3 = obj.cardInfoJunjijiu;
         if (clientCardInfo3 != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(clientCardInfo3, b);
-            sanguoSerializer.Write(clientCardInfo3, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token4, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(clientCardInfo3, dest);
+            sanguoSerializer.Write(clientCardInfo3, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
         }
         // A null name is omitted, while an empty string is written as a zero-length field. The two
         // states therefore stay distinct on the wire.
-        string text = a.name;
+        string text = obj.name;
         if (text != null)
         {
             // Strings are written as length-prefixed UTF-8 under the String wire type.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.ProtoWriter.WriteString(text, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(text, dest);
         }
-        string text2 = a.name_target;
+        string text2 = obj.name_target;
         if (text2 != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.ProtoWriter.WriteString(text2, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(text2, dest);
         }
         // The times are plain int32 varints. Zero means not sent, so a start or finish of 0 is
         // never transmitted.
-        int num27 = a.time_start;
+        int num27 = obj.time_start;
         if (num27 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num27, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num27, dest);
         }
-        int num28 = a.time_finish;
+        int num28 = obj.time_finish;
         if (num28 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num28, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num28, dest);
         }
-        int num29 = a.target_id;
+        int num29 = obj.target_id;
         if (num29 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num29, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num29, dest);
         }
-        int num30 = a.unite_leader_pid;
+        int num30 = obj.unite_leader_pid;
         if (num30 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num30, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num30, dest);
         }
     }
 
@@ -263,319 +263,319 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
     /// Fields are read in any order and each field number fills one member. Passing an existing
     /// object updates it in place instead of replacing it.
     /// </summary>
-    private static global::pp2.ClientArmyInfo Read(global::pp2.ClientArmyInfo a, global::ProtoBuf.ProtoReader b)
+    private static global::pp2.ClientArmyInfo Read(global::pp2.ClientArmyInfo obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
                     // The object is created lazily on whichever field arrives first. Every case
                     // repeats this check because fields may come in any order.
-                    bool flag3 = a == null;
+                    bool flag3 = obj == null;
                     if (flag3)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo = new global::pp2.ClientArmyInfo();
                         // The new object is registered with the reader before any field is
                         // assigned. Registration happens only once, on the first field seen,
-                        // because a is non-null afterwards.
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo, b);
-                        a = clientArmyInfo;
+                        // because obj is non-null afterwards.
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo, source);
+                        obj = clientArmyInfo;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo2 = a;
+                    global::pp2.ClientArmyInfo clientArmyInfo2 = obj;
                     // Repeated scalar fields overwrite each other, so the last value on the wire
                     // wins.
-                    clientArmyInfo2.nID = b.ReadInt32();
+                    clientArmyInfo2.nID = source.ReadInt32();
                     break;
                 case 2:
-                    bool flag4 = a == null;
+                    bool flag4 = obj == null;
                     if (flag4)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo3 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo3, b);
-                        a = clientArmyInfo3;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo3, source);
+                        obj = clientArmyInfo3;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo4 = a;
-                    clientArmyInfo4.nOwnerID = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo4 = obj;
+                    clientArmyInfo4.nOwnerID = source.ReadInt32();
                     break;
                 case 3:
-                    bool flag5 = a == null;
+                    bool flag5 = obj == null;
                     if (flag5)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo5 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo5, b);
-                        a = clientArmyInfo5;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo5, source);
+                        obj = clientArmyInfo5;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo6 = a;
-                    clientArmyInfo6.nState = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo6 = obj;
+                    clientArmyInfo6.nState = source.ReadInt32();
                     break;
                 case 4:
-                    bool flag6 = a == null;
+                    bool flag6 = obj == null;
                     if (flag6)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo7 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo7, b);
-                        a = clientArmyInfo7;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo7, source);
+                        obj = clientArmyInfo7;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo8 = a;
-                    clientArmyInfo8.nMapID = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo8 = obj;
+                    clientArmyInfo8.nMapID = source.ReadInt32();
                     break;
                 case 5:
-                    bool flag7 = a == null;
+                    bool flag7 = obj == null;
                     if (flag7)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo9 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo9, b);
-                        a = clientArmyInfo9;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo9, source);
+                        obj = clientArmyInfo9;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo10 = a;
+                    global::pp2.ClientArmyInfo clientArmyInfo10 = obj;
                     // The float is read as 4 little-endian bytes, matching the Fixed32 header used
                     // by the writer.
-                    clientArmyInfo10.nPosX = b.ReadSingle();
+                    clientArmyInfo10.nPosX = source.ReadSingle();
                     break;
                 case 6:
-                    bool flag8 = a == null;
+                    bool flag8 = obj == null;
                     if (flag8)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo11 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo11, b);
-                        a = clientArmyInfo11;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo11, source);
+                        obj = clientArmyInfo11;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo12 = a;
-                    clientArmyInfo12.nPosy = b.ReadSingle();
+                    global::pp2.ClientArmyInfo clientArmyInfo12 = obj;
+                    clientArmyInfo12.nPosy = source.ReadSingle();
                     break;
                 case 7:
-                    bool flag9 = a == null;
+                    bool flag9 = obj == null;
                     if (flag9)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo13 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo13, b);
-                        a = clientArmyInfo13;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo13, source);
+                        obj = clientArmyInfo13;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo14 = a;
-                    clientArmyInfo14.nTargetMapID = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo14 = obj;
+                    clientArmyInfo14.nTargetMapID = source.ReadInt32();
                     break;
                 case 8:
-                    bool flag10 = a == null;
+                    bool flag10 = obj == null;
                     if (flag10)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo15 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo15, b);
-                        a = clientArmyInfo15;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo15, source);
+                        obj = clientArmyInfo15;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo16 = a;
-                    clientArmyInfo16.nTargetPosX = b.ReadSingle();
+                    global::pp2.ClientArmyInfo clientArmyInfo16 = obj;
+                    clientArmyInfo16.nTargetPosX = source.ReadSingle();
                     break;
                 case 9:
-                    bool flag11 = a == null;
+                    bool flag11 = obj == null;
                     if (flag11)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo17 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo17, b);
-                        a = clientArmyInfo17;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo17, source);
+                        obj = clientArmyInfo17;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo18 = a;
-                    clientArmyInfo18.nTargetPosy = b.ReadSingle();
+                    global::pp2.ClientArmyInfo clientArmyInfo18 = obj;
+                    clientArmyInfo18.nTargetPosy = source.ReadSingle();
                     break;
                 case 10:
-                    bool flag12 = a == null;
+                    bool flag12 = obj == null;
                     if (flag12)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo19 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo19, b);
-                        a = clientArmyInfo19;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo19, source);
+                        obj = clientArmyInfo19;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo20 = a;
-                    clientArmyInfo20.nParamJianjun = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo20 = obj;
+                    clientArmyInfo20.nParamJianjun = source.ReadInt32();
                     break;
                 case 11:
-                    bool flag13 = a == null;
+                    bool flag13 = obj == null;
                     if (flag13)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo21 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo21, b);
-                        a = clientArmyInfo21;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo21, source);
+                        obj = clientArmyInfo21;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo22 = a;
-                    clientArmyInfo22.nParamJunJijiu = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo22 = obj;
+                    clientArmyInfo22.nParamJunJijiu = source.ReadInt32();
                     break;
                 case 12:
-                    bool flag14 = a == null;
+                    bool flag14 = obj == null;
                     if (flag14)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo23 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo23, b);
-                        a = clientArmyInfo23;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo23, source);
+                        obj = clientArmyInfo23;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo24 = a;
-                    clientArmyInfo24.nParamXianfeng = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo24 = obj;
+                    clientArmyInfo24.nParamXianfeng = source.ReadInt32();
                     break;
                 case 13:
-                    bool flag15 = a == null;
+                    bool flag15 = obj == null;
                     if (flag15)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo25 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo25, b);
-                        a = clientArmyInfo25;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo25, source);
+                        obj = clientArmyInfo25;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo26 = a;
-                    clientArmyInfo26.nZhanliQiang = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo26 = obj;
+                    clientArmyInfo26.nZhanliQiang = source.ReadInt32();
                     break;
                 case 14:
-                    bool flag16 = a == null;
+                    bool flag16 = obj == null;
                     if (flag16)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo27 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo27, b);
-                        a = clientArmyInfo27;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo27, source);
+                        obj = clientArmyInfo27;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo28 = a;
-                    clientArmyInfo28.nMoulueQiang = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo28 = obj;
+                    clientArmyInfo28.nMoulueQiang = source.ReadInt32();
                     break;
                 case 15:
-                    bool flag17 = a == null;
+                    bool flag17 = obj == null;
                     if (flag17)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo29 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo29, b);
-                        a = clientArmyInfo29;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo29, source);
+                        obj = clientArmyInfo29;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo30 = a;
-                    clientArmyInfo30.nTongbingQiang = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo30 = obj;
+                    clientArmyInfo30.nTongbingQiang = source.ReadInt32();
                     break;
                 case 16:
-                    bool flag18 = a == null;
+                    bool flag18 = obj == null;
                     if (flag18)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo31 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo31, b);
-                        a = clientArmyInfo31;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo31, source);
+                        obj = clientArmyInfo31;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo32 = a;
-                    clientArmyInfo32.nZhanliQi = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo32 = obj;
+                    clientArmyInfo32.nZhanliQi = source.ReadInt32();
                     break;
                 case 17:
-                    bool flag19 = a == null;
+                    bool flag19 = obj == null;
                     if (flag19)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo33 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo33, b);
-                        a = clientArmyInfo33;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo33, source);
+                        obj = clientArmyInfo33;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo34 = a;
-                    clientArmyInfo34.nMoulueQi = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo34 = obj;
+                    clientArmyInfo34.nMoulueQi = source.ReadInt32();
                     break;
                 case 18:
-                    bool flag20 = a == null;
+                    bool flag20 = obj == null;
                     if (flag20)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo35 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo35, b);
-                        a = clientArmyInfo35;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo35, source);
+                        obj = clientArmyInfo35;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo36 = a;
-                    clientArmyInfo36.nTongbingQi = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo36 = obj;
+                    clientArmyInfo36.nTongbingQi = source.ReadInt32();
                     break;
                 case 19:
-                    bool flag21 = a == null;
+                    bool flag21 = obj == null;
                     if (flag21)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo37 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo37, b);
-                        a = clientArmyInfo37;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo37, source);
+                        obj = clientArmyInfo37;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo38 = a;
-                    clientArmyInfo38.nZhanliGong = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo38 = obj;
+                    clientArmyInfo38.nZhanliGong = source.ReadInt32();
                     break;
                 case 20:
-                    bool flag22 = a == null;
+                    bool flag22 = obj == null;
                     if (flag22)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo39 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo39, b);
-                        a = clientArmyInfo39;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo39, source);
+                        obj = clientArmyInfo39;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo40 = a;
-                    clientArmyInfo40.nMoulueGong = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo40 = obj;
+                    clientArmyInfo40.nMoulueGong = source.ReadInt32();
                     break;
                 case 21:
-                    bool flag23 = a == null;
+                    bool flag23 = obj == null;
                     if (flag23)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo41 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo41, b);
-                        a = clientArmyInfo41;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo41, source);
+                        obj = clientArmyInfo41;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo42 = a;
-                    clientArmyInfo42.nTongbingGong = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo42 = obj;
+                    clientArmyInfo42.nTongbingGong = source.ReadInt32();
                     break;
                 case 22:
-                    bool flag24 = a == null;
+                    bool flag24 = obj == null;
                     if (flag24)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo43 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo43, b);
-                        a = clientArmyInfo43;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo43, source);
+                        obj = clientArmyInfo43;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo44 = a;
-                    clientArmyInfo44.nParamLoadValue = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo44 = obj;
+                    clientArmyInfo44.nParamLoadValue = source.ReadInt32();
                     break;
                 case 23:
-                    bool flag25 = a == null;
+                    bool flag25 = obj == null;
                     if (flag25)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo45 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo45, b);
-                        a = clientArmyInfo45;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo45, source);
+                        obj = clientArmyInfo45;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo46 = a;
-                    clientArmyInfo46.fParamSpeedValue = b.ReadSingle();
+                    global::pp2.ClientArmyInfo clientArmyInfo46 = obj;
+                    clientArmyInfo46.fParamSpeedValue = source.ReadSingle();
                     break;
                 case 24:
-                    bool flag26 = a == null;
+                    bool flag26 = obj == null;
                     if (flag26)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo47 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo47, b);
-                        a = clientArmyInfo47;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo47, source);
+                        obj = clientArmyInfo47;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo48 = a;
-                    clientArmyInfo48.nSNumQiang = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo48 = obj;
+                    clientArmyInfo48.nSNumQiang = source.ReadInt32();
                     break;
                 case 25:
-                    bool flag27 = a == null;
+                    bool flag27 = obj == null;
                     if (flag27)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo49 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo49, b);
-                        a = clientArmyInfo49;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo49, source);
+                        obj = clientArmyInfo49;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo50 = a;
-                    clientArmyInfo50.nSNumQi = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo50 = obj;
+                    clientArmyInfo50.nSNumQi = source.ReadInt32();
                     break;
                 case 26:
-                    bool flag28 = a == null;
+                    bool flag28 = obj == null;
                     if (flag28)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo51 = new global::pp2.ClientArmyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo51, b);
-                        a = clientArmyInfo51;
+                        global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo51, source);
+                        obj = clientArmyInfo51;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo52 = a;
-                    clientArmyInfo52.nSNumGong = b.ReadInt32();
+                    global::pp2.ClientArmyInfo clientArmyInfo52 = obj;
+                    clientArmyInfo52.nSNumGong = source.ReadInt32();
                     break;
                 case 27:
                     {
-                        bool flag29 = a == null;
+                        bool flag29 = obj == null;
                         if (flag29)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo53 = new global::pp2.ClientArmyInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo53, b);
-                            a = clientArmyInfo53;
+                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo53, source);
+                            obj = clientArmyInfo53;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo54 = a;
+                        global::pp2.ClientArmyInfo clientArmyInfo54 = obj;
                         List<global::pp2.ClientCardInfo> list = clientArmyInfo54.arrCardInfo;
                         List<global::pp2.ClientCardInfo> originalList = list;
                         // Reading into an existing object merges: cards already in the list stay
@@ -586,21 +586,21 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                         {
                             list = new List<global::pp2.ClientCardInfo>();
                         }
-                        int fieldNumber = b.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         // One card is read per pass. TryReadFieldHeader consumes the next header
                         // only when it carries field 27 again, so consecutive repeated entries are
                         // read in one loop. A later, non-adjacent field 27 re-enters this case and
                         // appends to the same list instead of replacing it.
                         do
                         {
-                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // A null target is passed so each card becomes a new object and no
                             // earlier entry is overwritten.
-                            global::pp2.ClientCardInfo item = sanguoSerializer.Read((global::pp2.ClientCardInfo)null, b);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+                            global::pp2.ClientCardInfo item = sanguoSerializer.Read((global::pp2.ClientCardInfo)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(item);
                         }
-                        while (b.TryReadFieldHeader(fieldNumber));
+                        while (source.TryReadFieldHeader(fieldNumber));
                         // The list is assigned back only when a new one was created here; when the
                         // army already had a list, the cards were added to it in place and the
                         // same instance stays on the object.
@@ -614,21 +614,21 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 28:
                     {
-                        bool flag33 = a == null;
+                        bool flag33 = obj == null;
                         if (flag33)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo55 = new global::pp2.ClientArmyInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo55, b);
-                            a = clientArmyInfo55;
+                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo55, source);
+                            obj = clientArmyInfo55;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo56 = a;
+                        global::pp2.ClientArmyInfo clientArmyInfo56 = obj;
                         global::pp2.ClientCardInfo clientCardInfo = clientArmyInfo56.cardInfoXianfeng;
-                        global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                        global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // The existing card, if any, is passed in, so fields present on the wire
                         // overwrite it and absent fields keep their current values. The result is
                         // stored only when it is non-null.
-                        global::pp2.ClientCardInfo clientCardInfo2 = sanguoSerializer.Read(clientCardInfo, b);
-                        global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
+                        global::pp2.ClientCardInfo clientCardInfo2 = sanguoSerializer.Read(clientCardInfo, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
                         // A null result leaves the previous card in place rather than clearing it.
                         bool flag34 = clientCardInfo2 != null;
                         if (flag34)
@@ -639,18 +639,18 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 29:
                     {
-                        bool flag35 = a == null;
+                        bool flag35 = obj == null;
                         if (flag35)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo57 = new global::pp2.ClientArmyInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo57, b);
-                            a = clientArmyInfo57;
+                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo57, source);
+                            obj = clientArmyInfo57;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo58 = a;
+                        global::pp2.ClientArmyInfo clientArmyInfo58 = obj;
                         global::pp2.ClientCardInfo clientCardInfo3 = clientArmyInfo58.cardInfoJianjun;
-                        global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        global::pp2.ClientCardInfo clientCardInfo4 = sanguoSerializer.Read(clientCardInfo3, b);
-                        global::ProtoBuf.ProtoReader.EndSubItem(token3, b);
+                        global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::pp2.ClientCardInfo clientCardInfo4 = sanguoSerializer.Read(clientCardInfo3, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
                         bool flag36 = clientCardInfo4 != null;
                         if (flag36)
                         {
@@ -660,18 +660,18 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 30:
                     {
-                        bool flag37 = a == null;
+                        bool flag37 = obj == null;
                         if (flag37)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo59 = new global::pp2.ClientArmyInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo59, b);
-                            a = clientArmyInfo59;
+                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo59, source);
+                            obj = clientArmyInfo59;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo60 = a;
+                        global::pp2.ClientArmyInfo clientArmyInfo60 = obj;
                         global::pp2.ClientCardInfo clientCardInfo5 = clientArmyInfo60.cardInfoJunjijiu;
-                        global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        global::pp2.ClientCardInfo clientCardInfo6 = sanguoSerializer.Read(clientCardInfo5, b);
-                        global::ProtoBuf.ProtoReader.EndSubItem(token4, b);
+                        global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::pp2.ClientCardInfo clientCardInfo6 = sanguoSerializer.Read(clientCardInfo5, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
                         bool flag38 = clientCardInfo6 != null;
                         if (flag38)
                         {
@@ -681,17 +681,17 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 31:
                     {
-                        bool flag39 = a == null;
+                        bool flag39 = obj == null;
                         if (flag39)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo61 = new global::pp2.ClientArmyInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo61, b);
-                            a = clientArmyInfo61;
+                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo61, source);
+                            obj = clientArmyInfo61;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo62 = a;
+                        global::pp2.ClientArmyInfo clientArmyInfo62 = obj;
                         // A string field that is present always replaces the current name. A field
                         // that is absent keeps the old one.
-                        string text = b.ReadString();
+                        string text = source.ReadString();
                         bool flag40 = text != null;
                         if (flag40)
                         {
@@ -701,15 +701,15 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 32:
                     {
-                        bool flag41 = a == null;
+                        bool flag41 = obj == null;
                         if (flag41)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo63 = new global::pp2.ClientArmyInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo63, b);
-                            a = clientArmyInfo63;
+                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo63, source);
+                            obj = clientArmyInfo63;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo64 = a;
-                        string text2 = b.ReadString();
+                        global::pp2.ClientArmyInfo clientArmyInfo64 = obj;
+                        string text2 = source.ReadString();
                         bool flag42 = text2 != null;
                         if (flag42)
                         {
@@ -719,54 +719,54 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 33:
                     {
-                        bool flag43 = a == null;
+                        bool flag43 = obj == null;
                         if (flag43)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo65 = new global::pp2.ClientArmyInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo65, b);
-                            a = clientArmyInfo65;
+                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo65, source);
+                            obj = clientArmyInfo65;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo66 = a;
-                        clientArmyInfo66.time_start = b.ReadInt32();
+                        global::pp2.ClientArmyInfo clientArmyInfo66 = obj;
+                        clientArmyInfo66.time_start = source.ReadInt32();
                         break;
                     }
                 case 34:
                     {
-                        bool flag44 = a == null;
+                        bool flag44 = obj == null;
                         if (flag44)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo67 = new global::pp2.ClientArmyInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo67, b);
-                            a = clientArmyInfo67;
+                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo67, source);
+                            obj = clientArmyInfo67;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo68 = a;
-                        clientArmyInfo68.time_finish = b.ReadInt32();
+                        global::pp2.ClientArmyInfo clientArmyInfo68 = obj;
+                        clientArmyInfo68.time_finish = source.ReadInt32();
                         break;
                     }
                 case 35:
                     {
-                        bool flag45 = a == null;
+                        bool flag45 = obj == null;
                         if (flag45)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo69 = new global::pp2.ClientArmyInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo69, b);
-                            a = clientArmyInfo69;
+                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo69, source);
+                            obj = clientArmyInfo69;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo70 = a;
-                        clientArmyInfo70.target_id = b.ReadInt32();
+                        global::pp2.ClientArmyInfo clientArmyInfo70 = obj;
+                        clientArmyInfo70.target_id = source.ReadInt32();
                         break;
                     }
                 case 36:
                     {
-                        bool flag46 = a == null;
+                        bool flag46 = obj == null;
                         if (flag46)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo71 = new global::pp2.ClientArmyInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo71, b);
-                            a = clientArmyInfo71;
+                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo71, source);
+                            obj = clientArmyInfo71;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo72 = a;
-                        clientArmyInfo72.unite_leader_pid = b.ReadInt32();
+                        global::pp2.ClientArmyInfo clientArmyInfo72 = obj;
+                        clientArmyInfo72.unite_leader_pid = source.ReadInt32();
                         break;
                     }
                 default:
@@ -774,41 +774,41 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                         // An unknown field still forces the object to exist, and then its payload
                         // is skipped. Newer senders can therefore add fields without breaking this
                         // reader.
-                        bool flag47 = a == null;
+                        bool flag47 = obj == null;
                         if (flag47)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo73 = new global::pp2.ClientArmyInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo73, b);
-                            a = clientArmyInfo73;
+                            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo73, source);
+                            obj = clientArmyInfo73;
                         }
                         // SkipField discards the value according to its wire type, so unknown
                         // varint, fixed, or length-delimited data is skipped correctly.
-                        b.SkipField();
+                        source.SkipField();
                         break;
                     }
             }
         }
         // An empty payload still yields a new, default-constructed army rather than null. Callers
         // therefore never receive null from this method.
-        bool flag48 = a == null;
+        bool flag48 = obj == null;
         if (flag48)
         {
             global::pp2.ClientArmyInfo clientArmyInfo74 = new global::pp2.ClientArmyInfo();
-            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo74, b);
-            a = clientArmyInfo74;
+            global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo74, source);
+            obj = clientArmyInfo74;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Each army in the list becomes its own field-1 sub-message. A null or empty list produces an
     /// empty message.
     /// </summary>
-    private static void Write(global::pp2.ClientArmyList a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::pp2.ClientArmyList obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is serialized; a subclass throws here.
-        if (((object)a).GetType() != (object)typeof(global::pp2.ClientArmyList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pp2.ClientArmyList), ((object)a).GetType());
-        List<global::pp2.ClientArmyInfo> list = a.arrCardInfo;
+        if (((object)obj).GetType() != (object)typeof(global::pp2.ClientArmyList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pp2.ClientArmyList), ((object)obj).GetType());
+        List<global::pp2.ClientArmyInfo> list = obj.arrCardInfo;
         if (list != null)
         {
             using (global::System.Collections.Generic.List<global::pp2.ClientArmyInfo>.Enumerator enumerator = list.GetEnumerator())
@@ -818,10 +818,10 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                     global::pp2.ClientArmyInfo current = enumerator.Current;
                     // The field-1 header must come before StartSubItem so that the length prefix
                     // follows the header.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, b);
-                    sanguoSerializer.Write(current, b);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+                    sanguoSerializer.Write(current, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -830,22 +830,22 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Field 1 repeats once per army, and any other field number is skipped.
     /// </summary>
-    private static global::pp2.ClientArmyList Read(global::pp2.ClientArmyList a, global::ProtoBuf.ProtoReader b)
+    private static global::pp2.ClientArmyList Read(global::pp2.ClientArmyList obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             bool flag = num == 1;
             if (flag)
             {
-                bool flag2 = a == null;
+                bool flag2 = obj == null;
                 if (flag2)
                 {
                     global::pp2.ClientArmyList clientArmyList = new global::pp2.ClientArmyList();
-                    global::ProtoBuf.ProtoReader.NoteObject(clientArmyList, b);
-                    a = clientArmyList;
+                    global::ProtoBuf.ProtoReader.NoteObject(clientArmyList, source);
+                    obj = clientArmyList;
                 }
-                global::pp2.ClientArmyList clientArmyList2 = a;
+                global::pp2.ClientArmyList clientArmyList2 = obj;
                 List<global::pp2.ClientArmyInfo> list = clientArmyList2.arrCardInfo;
                 List<global::pp2.ClientArmyInfo> originalList = list;
                 // Existing armies in the list are kept, and decoded ones are appended after them.
@@ -854,18 +854,18 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     list = new List<global::pp2.ClientArmyInfo>();
                 }
-                int fieldNumber = b.FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 // Consecutive field-1 entries are read in one pass, one army per entry. A later,
                 // separate run of field 1 appends to the same list.
                 do
                 {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // Each army is decoded into a new object, so entries never share state.
-                    global::pp2.ClientArmyInfo item = sanguoSerializer.Read((global::pp2.ClientArmyInfo)null, b);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+                    global::pp2.ClientArmyInfo item = sanguoSerializer.Read((global::pp2.ClientArmyInfo)null, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     list.Add(item);
                 }
-                while (b.TryReadFieldHeader(fieldNumber));
+                while (source.TryReadFieldHeader(fieldNumber));
                 // The list is assigned back only when it was created here; an existing list was
                 // filled in place and keeps its identity.
                 List<global::pp2.ClientArmyInfo> newList = (originalList != list) ? list : null;
@@ -877,37 +877,37 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                bool flag6 = a == null;
+                bool flag6 = obj == null;
                 if (flag6)
                 {
                     global::pp2.ClientArmyList clientArmyList3 = new global::pp2.ClientArmyList();
-                    global::ProtoBuf.ProtoReader.NoteObject(clientArmyList3, b);
-                    a = clientArmyList3;
+                    global::ProtoBuf.ProtoReader.NoteObject(clientArmyList3, source);
+                    obj = clientArmyList3;
                 }
                 // Unknown fields are skipped, so extra fields from a newer sender are ignored.
-                b.SkipField();
+                source.SkipField();
             }
         }
         // An empty message still produces a new, empty list object, so the result is never null.
-        bool flag7 = a == null;
+        bool flag7 = obj == null;
         if (flag7)
         {
             global::pp2.ClientArmyList clientArmyList4 = new global::pp2.ClientArmyList();
-            global::ProtoBuf.ProtoReader.NoteObject(clientArmyList4, b);
-            a = clientArmyList4;
+            global::ProtoBuf.ProtoReader.NoteObject(clientArmyList4, source);
+            obj = clientArmyList4;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Armies go out as repeated field 1, followed by the scalar fields 2 to 4, each omitted when
     /// zero or null.
     /// </summary>
-    private static void Write(global::pp2.ClientUniteArmyList a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::pp2.ClientUniteArmyList obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is serialized; a subclass throws here.
-        if (((object)a).GetType() != (object)typeof(global::pp2.ClientUniteArmyList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pp2.ClientUniteArmyList), ((object)a).GetType());
-        List<global::pp2.ClientArmyInfo> list = a.arrCardInfo;
+        if (((object)obj).GetType() != (object)typeof(global::pp2.ClientUniteArmyList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pp2.ClientUniteArmyList), ((object)obj).GetType());
+        List<global::pp2.ClientArmyInfo> list = obj.arrCardInfo;
         if (list != null)
         {
             using (global::System.Collections.Generic.List<global::pp2.ClientArmyInfo>.Enumerator enumerator = list.GetEnumerator())
@@ -915,34 +915,34 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext())
                 {
                     global::pp2.ClientArmyInfo current = enumerator.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, b);
-                    sanguoSerializer.Write(current, b);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+                    sanguoSerializer.Write(current, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
         // A target_id of 0 is not written, so a reader sees it as unset.
-        int num = a.target_id;
+        int num = obj.target_id;
         if (num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         // A null target name is omitted, while an empty string is still sent as a zero-length
         // field.
-        string text = a.name_target;
+        string text = obj.name_target;
         if (text != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.ProtoWriter.WriteString(text, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(text, dest);
         }
         // request_id is written only when non-zero, so 0 cannot be sent as a real identifier.
-        int num2 = a.request_id;
+        int num2 = obj.request_id;
         if (num2 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         }
     }
 }

@@ -5,215 +5,215 @@ using pp2;
 public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// Reads one object whose type is chosen by the key a, which is the type's index in knownTypes.
-    /// b is the instance to read into and c is the reader positioned on that object's data. The
-    /// result is what the matching Read overload returns.
+    /// Reads one object whose type is chosen by key, which is the type's index in knownTypes.
+    /// value is the instance to read into and source is the reader positioned on that object's
+    /// data. The result is what the matching Read overload returns.
     /// </summary>
-    protected override object Deserialize(int a, object b, ProtoBuf.ProtoReader c)
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
     {
         // This switch must cover exactly the indices 0 to 172, one case per knownTypes entry, in
         // the same order. If the array grows and no case is added, the new type falls through to
         // default and silently deserializes to null.
-        switch (a)
+        switch (key)
         {
-            // Each case casts b to the type stored at that index. If b is a non-null object of
-            // another type, the cast throws InvalidCastException before any data is read, which is
+            // Each case casts value to the type stored at that index. If value is a non-null object
+            // of another type, the cast throws InvalidCastException before any data is read, which is
             // why the case numbers and array positions must stay in step.
-            case 0: { return Read((pp2.PairValueStr2Str)b,c); }
-            case 1: { return Read((pp2.PairValueInt2Int)b,c); }
-            case 2: { return Read((pp2.point2)b,c); }
+            case 0: { return Read((pp2.PairValueStr2Str)value,source); }
+            case 1: { return Read((pp2.PairValueInt2Int)value,source); }
+            case 2: { return Read((pp2.point2)value,source); }
             // The login types come as pairs whose names differ only by direction, NCSLogin at 3
             // and NSCLogin at 4. They are separate types with separate keys, and swapping two such
             // entries would silently read one message as the other.
-            case 3: { return Read((pp2.NCSLogin)b,c); }
-            case 4: { return Read((pp2.NSCLogin)b,c); }
-            case 5: { return Read((pp2.NEnterGame)b,c); }
-            case 6: { return Read((pp2.CSLogout)b,c); }
-            case 7: { return Read((pp2.SSMultiCastMessage)b,c); }
+            case 3: { return Read((pp2.NCSLogin)value,source); }
+            case 4: { return Read((pp2.NSCLogin)value,source); }
+            case 5: { return Read((pp2.NEnterGame)value,source); }
+            case 6: { return Read((pp2.CSLogout)value,source); }
+            case 7: { return Read((pp2.SSMultiCastMessage)value,source); }
             // The view messages at 8 to 14 are listed one after another. SCViewObjectList at 13
             // and the add and remove lists at 14 and 9 have their own keys apart from the element
             // types they carry, so each must stay at its index.
-            case 8: { return Read((pp2.SCViewPositionDiffData)b,c); }
-            case 9: { return Read((pp2.SCViewPlayerRemoveList)b,c); }
-            case 10: { return Read((pp2.RemotePlayerInfo)b,c); }
-            case 11: { return Read((pp2.SCRemotePlayerDetailedInfo)b,c); }
-            case 12: { return Read((pp2.SCViewObject)b,c); }
-            case 13: { return Read((pp2.SCViewObjectList)b,c); }
-            case 14: { return Read((pp2.SCViewPlayerAddList)b,c); }
-            case 15: { return Read((pp2.CSMove)b,c); }
-            case 16: { return Read((pp2.CSBattle)b,c); }
-            case 17: { return Read((pp2.SCDataUser)b,c); }
-            case 18: { return Read((pp2.OneTroop)b,c); }
-            case 19: { return Read((pp2.SCDataOneTroop)b,c); }
-            case 20: { return Read((pp2.SCDataTroopOnePlan)b,c); }
-            case 21: { return Read((pp2.SCDataTroopPlans)b,c); }
-            case 22: { return Read((pp2.OneCard)b,c); }
-            case 23: { return Read((pp2.SCDataCards)b,c); }
-            case 24: { return Read((pp2.CSLotteryCard)b,c); }
-            case 25: { return Read((pp2.SCLotteryCard)b,c); }
-            case 26: { return Read((pp2.ValuePair)b,c); }
-            case 27: { return Read((pp2.ValueGroup)b,c); }
-            case 28: { return Read((pp2.OneItem)b,c); }
-            case 29: { return Read((pp2.ItemBag)b,c); }
-            case 30: { return Read((pp2.ItemData)b,c); }
-            case 31: { return Read((pp2.ItemUpdate)b,c); }
-            case 32: { return Read((pp2.ItemMove)b,c); }
-            case 33: { return Read((pp2.CSItemUse)b,c); }
-            case 34: { return Read((pp2.CSItemHandIn)b,c); }
-            case 35: { return Read((pp2.SCTopItem)b,c); }
-            case 36: { return Read((pp2.SCTopList)b,c); }
-            case 37: { return Read((pp2.BuzhenWarrior)b,c); }
-            case 38: { return Read((pp2.CSTroopsBuzhenInfo)b,c); }
-            case 39: { return Read((pp2.CSTroopsSetSkillPriority)b,c); }
-            case 40: { return Read((pp2.CSTroopsRoleChanged)b,c); }
-            case 41: { return Read((pp2.CSHeartBeat)b,c); }
-            case 42: { return Read((pp2.SCHeartBeat)b,c); }
-            case 43: { return Read((pp2.OneResource)b,c); }
-            case 44: { return Read((pp2.ResourceGroup)b,c); }
-            case 45: { return Read((pp2.CommonCD)b,c); }
-            case 46: { return Read((pp2.SCDataMyAssets)b,c); }
-            case 47: { return Read((pp2.CSCreateChar)b,c); }
-            case 48: { return Read((pp2.SCCreateCharResult)b,c); }
-            case 49: { return Read((pp2.CSPickFirstCard)b,c); }
-            case 50: { return Read((pp2.CSReqShopBuy)b,c); }
-            case 51: { return Read((pp2.SCShopCardData)b,c); }
-            case 52: { return Read((pp2.SCRechargeReward)b,c); }
-            case 53: { return Read((pp2.GameEvent)b,c); }
-            case 54: { return Read((pp2.WarriorDesc)b,c); }
-            case 55: { return Read((pp2.BattleTroop)b,c); }
-            case 56: { return Read((pp2.SkillCastRecord)b,c); }
-            case 57: { return Read((pp2.BattleResult)b,c); }
-            case 58: { return Read((pp2.BattleUserData)b,c); }
-            case 59: { return Read((pp2.BattleInfo)b,c); }
-            case 60: { return Read((pp2.CSBattleSyncOperation)b,c); }
-            case 61: { return Read((pp2.CSReqBuyGoods)b,c); }
-            case 62: { return Read((pp2.SCRltBuyGoods)b,c); }
-            case 63: { return Read((pp2.GMCommand)b,c); }
-            case 64: { return Read((pp2.OneAttachment)b,c); }
-            case 65: { return Read((pp2.MailForm)b,c); }
-            case 66: { return Read((pp2.OneMailAsset)b,c); }
-            case 67: { return Read((pp2.MailAssets)b,c); }
-            case 68: { return Read((pp2.MailRewards)b,c); }
-            case 69: { return Read((pp2.FriendData)b,c); }
-            case 70: { return Read((pp2.FriendAsset)b,c); }
-            case 71: { return Read((pp2.FriendReqList)b,c); }
-            case 72: { return Read((pp2.SearchFriendResult)b,c); }
+            case 8: { return Read((pp2.SCViewPositionDiffData)value,source); }
+            case 9: { return Read((pp2.SCViewPlayerRemoveList)value,source); }
+            case 10: { return Read((pp2.RemotePlayerInfo)value,source); }
+            case 11: { return Read((pp2.SCRemotePlayerDetailedInfo)value,source); }
+            case 12: { return Read((pp2.SCViewObject)value,source); }
+            case 13: { return Read((pp2.SCViewObjectList)value,source); }
+            case 14: { return Read((pp2.SCViewPlayerAddList)value,source); }
+            case 15: { return Read((pp2.CSMove)value,source); }
+            case 16: { return Read((pp2.CSBattle)value,source); }
+            case 17: { return Read((pp2.SCDataUser)value,source); }
+            case 18: { return Read((pp2.OneTroop)value,source); }
+            case 19: { return Read((pp2.SCDataOneTroop)value,source); }
+            case 20: { return Read((pp2.SCDataTroopOnePlan)value,source); }
+            case 21: { return Read((pp2.SCDataTroopPlans)value,source); }
+            case 22: { return Read((pp2.OneCard)value,source); }
+            case 23: { return Read((pp2.SCDataCards)value,source); }
+            case 24: { return Read((pp2.CSLotteryCard)value,source); }
+            case 25: { return Read((pp2.SCLotteryCard)value,source); }
+            case 26: { return Read((pp2.ValuePair)value,source); }
+            case 27: { return Read((pp2.ValueGroup)value,source); }
+            case 28: { return Read((pp2.OneItem)value,source); }
+            case 29: { return Read((pp2.ItemBag)value,source); }
+            case 30: { return Read((pp2.ItemData)value,source); }
+            case 31: { return Read((pp2.ItemUpdate)value,source); }
+            case 32: { return Read((pp2.ItemMove)value,source); }
+            case 33: { return Read((pp2.CSItemUse)value,source); }
+            case 34: { return Read((pp2.CSItemHandIn)value,source); }
+            case 35: { return Read((pp2.SCTopItem)value,source); }
+            case 36: { return Read((pp2.SCTopList)value,source); }
+            case 37: { return Read((pp2.BuzhenWarrior)value,source); }
+            case 38: { return Read((pp2.CSTroopsBuzhenInfo)value,source); }
+            case 39: { return Read((pp2.CSTroopsSetSkillPriority)value,source); }
+            case 40: { return Read((pp2.CSTroopsRoleChanged)value,source); }
+            case 41: { return Read((pp2.CSHeartBeat)value,source); }
+            case 42: { return Read((pp2.SCHeartBeat)value,source); }
+            case 43: { return Read((pp2.OneResource)value,source); }
+            case 44: { return Read((pp2.ResourceGroup)value,source); }
+            case 45: { return Read((pp2.CommonCD)value,source); }
+            case 46: { return Read((pp2.SCDataMyAssets)value,source); }
+            case 47: { return Read((pp2.CSCreateChar)value,source); }
+            case 48: { return Read((pp2.SCCreateCharResult)value,source); }
+            case 49: { return Read((pp2.CSPickFirstCard)value,source); }
+            case 50: { return Read((pp2.CSReqShopBuy)value,source); }
+            case 51: { return Read((pp2.SCShopCardData)value,source); }
+            case 52: { return Read((pp2.SCRechargeReward)value,source); }
+            case 53: { return Read((pp2.GameEvent)value,source); }
+            case 54: { return Read((pp2.WarriorDesc)value,source); }
+            case 55: { return Read((pp2.BattleTroop)value,source); }
+            case 56: { return Read((pp2.SkillCastRecord)value,source); }
+            case 57: { return Read((pp2.BattleResult)value,source); }
+            case 58: { return Read((pp2.BattleUserData)value,source); }
+            case 59: { return Read((pp2.BattleInfo)value,source); }
+            case 60: { return Read((pp2.CSBattleSyncOperation)value,source); }
+            case 61: { return Read((pp2.CSReqBuyGoods)value,source); }
+            case 62: { return Read((pp2.SCRltBuyGoods)value,source); }
+            case 63: { return Read((pp2.GMCommand)value,source); }
+            case 64: { return Read((pp2.OneAttachment)value,source); }
+            case 65: { return Read((pp2.MailForm)value,source); }
+            case 66: { return Read((pp2.OneMailAsset)value,source); }
+            case 67: { return Read((pp2.MailAssets)value,source); }
+            case 68: { return Read((pp2.MailRewards)value,source); }
+            case 69: { return Read((pp2.FriendData)value,source); }
+            case 70: { return Read((pp2.FriendAsset)value,source); }
+            case 71: { return Read((pp2.FriendReqList)value,source); }
+            case 72: { return Read((pp2.SearchFriendResult)value,source); }
             // InviteAesst is used exactly as declared. Its key, 73, comes from its place in the
             // array.
-            case 73: { return Read((pp2.InviteAesst)b,c); }
-            case 74: { return Read((pp2.ClientInfo)b,c); }
-            case 75: { return Read((pp2.ClientIdentifyInfo)b,c); }
-            case 76: { return Read((pp2.IdentifyInfo)b,c); }
-            case 77: { return Read((pp2.GMLoginRequest)b,c); }
-            case 78: { return Read((pp2.GMCharSet)b,c); }
-            case 79: { return Read((pp2.GMLoginResult)b,c); }
-            case 80: { return Read((pp2.GMClientUpdateRequest)b,c); }
-            case 81: { return Read((pp2.GMServerUpdateResult)b,c); }
-            case 82: { return Read((pp2.GameConnectGMRequest)b,c); }
-            case 83: { return Read((pp2.GMMailFileCreate)b,c); }
-            case 84: { return Read((pp2.GMMailFileData)b,c); }
-            case 85: { return Read((pp2.GMMailFileEnd)b,c); }
-            case 86: { return Read((pp2.GMDealResult)b,c); }
-            case 87: { return Read((pp2.GMPlayerDiamondQuery)b,c); }
-            case 88: { return Read((pp2.GMPlayerDiamondQueryResult)b,c); }
+            case 73: { return Read((pp2.InviteAesst)value,source); }
+            case 74: { return Read((pp2.ClientInfo)value,source); }
+            case 75: { return Read((pp2.ClientIdentifyInfo)value,source); }
+            case 76: { return Read((pp2.IdentifyInfo)value,source); }
+            case 77: { return Read((pp2.GMLoginRequest)value,source); }
+            case 78: { return Read((pp2.GMCharSet)value,source); }
+            case 79: { return Read((pp2.GMLoginResult)value,source); }
+            case 80: { return Read((pp2.GMClientUpdateRequest)value,source); }
+            case 81: { return Read((pp2.GMServerUpdateResult)value,source); }
+            case 82: { return Read((pp2.GameConnectGMRequest)value,source); }
+            case 83: { return Read((pp2.GMMailFileCreate)value,source); }
+            case 84: { return Read((pp2.GMMailFileData)value,source); }
+            case 85: { return Read((pp2.GMMailFileEnd)value,source); }
+            case 86: { return Read((pp2.GMDealResult)value,source); }
+            case 87: { return Read((pp2.GMPlayerDiamondQuery)value,source); }
+            case 88: { return Read((pp2.GMPlayerDiamondQueryResult)value,source); }
             // The nested result type has its own key, 89, right after its outer type at 88. It is
             // a separate entry, so moving the nested class or its outer class changes neither key
             // as long as the array order is kept.
-            case 89: { return Read((pp2.GMPlayerDiamondQueryResult.GMOnePlayerDiamondQueryResult)b,c); }
-            case 90: { return Read((pp2.ChatMsg)b,c); }
-            case 91: { return Read((pp2.CSCharActive)b,c); }
-            case 92: { return Read((pp2.SCPositionAsset)b,c); }
-            case 93: { return Read((pp2.SCOneQuest)b,c); }
-            case 94: { return Read((pp2.SCQuestSet)b,c); }
-            case 95: { return Read((pp2.SCQuestChain)b,c); }
-            case 96: { return Read((pp2.SCQuestAsset)b,c); }
-            case 97: { return Read((pp2.SCAcceptableQuest)b,c); }
-            case 98: { return Read((pp2.SCTechInfo)b,c); }
+            case 89: { return Read((pp2.GMPlayerDiamondQueryResult.GMOnePlayerDiamondQueryResult)value,source); }
+            case 90: { return Read((pp2.ChatMsg)value,source); }
+            case 91: { return Read((pp2.CSCharActive)value,source); }
+            case 92: { return Read((pp2.SCPositionAsset)value,source); }
+            case 93: { return Read((pp2.SCOneQuest)value,source); }
+            case 94: { return Read((pp2.SCQuestSet)value,source); }
+            case 95: { return Read((pp2.SCQuestChain)value,source); }
+            case 96: { return Read((pp2.SCQuestAsset)value,source); }
+            case 97: { return Read((pp2.SCAcceptableQuest)value,source); }
+            case 98: { return Read((pp2.SCTechInfo)value,source); }
             // Nested node types take their own key like any other, here 99 right after SCTechInfo
             // at 98. A nested type needs its own entry and case; listing the outer type does not
             // cover it.
-            case 99: { return Read((pp2.SCTechInfo.TechInfoNode)b,c); }
-            case 100: { return Read((pp2.CSReqTechClean)b,c); }
-            case 101: { return Read((pp2.CSReqTechUpgrade)b,c); }
-            case 102: { return Read((pp2.SCActivityItem)b,c); }
-            case 103: { return Read((pp2.SCActivityInfo)b,c); }
-            case 104: { return Read((pp2.SCSoldierUpgradeResult)b,c); }
-            case 105: { return Read((pp2.MyArmyData)b,c); }
-            case 106: { return Read((pp2.UnitWildFiefInfo)b,c); }
-            case 107: { return Read((pp2.UnitPosInfo)b,c); }
-            case 108: { return Read((pp2.SCArmyAsset)b,c); }
-            case 109: { return Read((pp2.MapUnitInfo)b,c); }
-            case 110: { return Read((pp2.FiefResUnit)b,c); }
-            case 111: { return Read((pp2.FiefSubBuildingInfo)b,c); }
-            case 112: { return Read((pp2.FiefBuildingSimpleNode)b,c); }
-            case 113: { return Read((pp2.FiefWaitingListNode)b,c); }
-            case 114: { return Read((pp2.FiefProfitNode)b,c); }
-            case 115: { return Read((pp2.SCFiefGlobalInfo)b,c); }
-            case 116: { return Read((pp2.CSReqFiefBuildingInfo)b,c); }
-            case 117: { return Read((pp2.SCFiefBuildingInfo)b,c); }
-            case 118: { return Read((pp2.CSReqFiefSubBuildingInfo)b,c); }
-            case 119: { return Read((pp2.SCFiefSubBuildingInfo)b,c); }
-            case 120: { return Read((pp2.CSReqFiefBuildingUpgrade)b,c); }
-            case 121: { return Read((pp2.CSReqFiefJiaSu)b,c); }
-            case 122: { return Read((pp2.CSReqFiefHarvest)b,c); }
+            case 99: { return Read((pp2.SCTechInfo.TechInfoNode)value,source); }
+            case 100: { return Read((pp2.CSReqTechClean)value,source); }
+            case 101: { return Read((pp2.CSReqTechUpgrade)value,source); }
+            case 102: { return Read((pp2.SCActivityItem)value,source); }
+            case 103: { return Read((pp2.SCActivityInfo)value,source); }
+            case 104: { return Read((pp2.SCSoldierUpgradeResult)value,source); }
+            case 105: { return Read((pp2.MyArmyData)value,source); }
+            case 106: { return Read((pp2.UnitWildFiefInfo)value,source); }
+            case 107: { return Read((pp2.UnitPosInfo)value,source); }
+            case 108: { return Read((pp2.SCArmyAsset)value,source); }
+            case 109: { return Read((pp2.MapUnitInfo)value,source); }
+            case 110: { return Read((pp2.FiefResUnit)value,source); }
+            case 111: { return Read((pp2.FiefSubBuildingInfo)value,source); }
+            case 112: { return Read((pp2.FiefBuildingSimpleNode)value,source); }
+            case 113: { return Read((pp2.FiefWaitingListNode)value,source); }
+            case 114: { return Read((pp2.FiefProfitNode)value,source); }
+            case 115: { return Read((pp2.SCFiefGlobalInfo)value,source); }
+            case 116: { return Read((pp2.CSReqFiefBuildingInfo)value,source); }
+            case 117: { return Read((pp2.SCFiefBuildingInfo)value,source); }
+            case 118: { return Read((pp2.CSReqFiefSubBuildingInfo)value,source); }
+            case 119: { return Read((pp2.SCFiefSubBuildingInfo)value,source); }
+            case 120: { return Read((pp2.CSReqFiefBuildingUpgrade)value,source); }
+            case 121: { return Read((pp2.CSReqFiefJiaSu)value,source); }
+            case 122: { return Read((pp2.CSReqFiefHarvest)value,source); }
             // Both the older and newer battle info types stay in the table at 135 to 139. Removing
             // the older ones to tidy up would shift the keys of every type from there on, so they
             // must remain in place.
-            case 123: { return Read((pp2.CSReqFiefCombine)b,c); }
-            case 124: { return Read((pp2.CSReqFiefTiSuProduce)b,c); }
-            case 125: { return Read((pp2.CSReqFiefAddProfit)b,c); }
-            case 126: { return Read((pp2.CSReqFiefLueDuo)b,c); }
-            case 127: { return Read((pp2.SCFiefLueDuo)b,c); }
-            case 128: { return Read((pp2.ClientCardInfo)b,c); }
-            case 129: { return Read((pp2.ClientArmyInfo)b,c); }
-            case 130: { return Read((pp2.ClientArmyList)b,c); }
-            case 131: { return Read((pp2.ClientUniteArmyList)b,c); }
-            case 132: { return Read((pp2.FiefBattleOneDmg)b,c); }
-            case 133: { return Read((pp2.FiefBattleSoldierLeft)b,c); }
-            case 134: { return Read((pp2.FiefBattleOneRoundMsg)b,c); }
-            case 135: { return Read((pp2.DetailBattleInfo)b,c); }
-            case 136: { return Read((pp2.ClientArmyBattleInfo)b,c); }
-            case 137: { return Read((pp2.ClientArmyMemberBattleInfoNew)b,c); }
-            case 138: { return Read((pp2.DetailBattleInfoNew)b,c); }
-            case 139: { return Read((pp2.ClientArmyBattleInfoNew)b,c); }
-            case 140: { return Read((pp2.FiefMsg)b,c); }
-            case 141: { return Read((pp2.FiefMsgList)b,c); }
-            case 142: { return Read((pp2.FiefResourcePointGain)b,c); }
-            case 143: { return Read((pp2.FiefSpyInfo)b,c); }
-            case 144: { return Read((pp2.FiefSpyInfoList)b,c); }
-            case 145: { return Read((pp2.CSTeamBuzhenMove)b,c); }
-            case 146: { return Read((pp2.CSTeamCastSkill)b,c); }
-            case 147: { return Read((pp2.CSAdventureAfkRequest)b,c); }
-            case 148: { return Read((pp2.SCAdventureArchive)b,c); }
-            case 149: { return Read((pp2.CSAdventureComplete)b,c); }
-            case 150: { return Read((pp2.SMarketItem)b,c); }
-            case 151: { return Read((pp2.SMarketInfo)b,c); }
-            case 152: { return Read((pp2.TeamRoomMemberInfo)b,c); }
-            case 153: { return Read((pp2.SCTeamRoomInfo)b,c); }
-            case 154: { return Read((pp2.SCTeamRoomApplyInfo)b,c); }
-            case 155: { return Read((pp2.TeamRoomSimpleInfo)b,c); }
-            case 156: { return Read((pp2.SCTeamRoomList)b,c); }
-            case 157: { return Read((pp2.CSReqApplyAddToTeamRoom)b,c); }
-            case 158: { return Read((pp2.CSReqPassApplyToTeamRoom)b,c); }
-            case 159: { return Read((pp2.CSReqKickOffFromTeamRoom)b,c); }
-            case 160: { return Read((pp2.CSReqInviteToTeamRoom)b,c); }
-            case 161: { return Read((pp2.CSReqAnswerToEnterTeamRoom)b,c); }
-            case 162: { return Read((pp2.CSReqRejectEnterTeamRoom)b,c); }
-            case 163: { return Read((pp2.CSReqChangeMasterTeamRoom)b,c); }
-            case 164: { return Read((pp2.CSReqChangeMemberPosTeamRoom)b,c); }
-            case 165: { return Read((pp2.CSReqSetTeamRoomTarget)b,c); }
+            case 123: { return Read((pp2.CSReqFiefCombine)value,source); }
+            case 124: { return Read((pp2.CSReqFiefTiSuProduce)value,source); }
+            case 125: { return Read((pp2.CSReqFiefAddProfit)value,source); }
+            case 126: { return Read((pp2.CSReqFiefLueDuo)value,source); }
+            case 127: { return Read((pp2.SCFiefLueDuo)value,source); }
+            case 128: { return Read((pp2.ClientCardInfo)value,source); }
+            case 129: { return Read((pp2.ClientArmyInfo)value,source); }
+            case 130: { return Read((pp2.ClientArmyList)value,source); }
+            case 131: { return Read((pp2.ClientUniteArmyList)value,source); }
+            case 132: { return Read((pp2.FiefBattleOneDmg)value,source); }
+            case 133: { return Read((pp2.FiefBattleSoldierLeft)value,source); }
+            case 134: { return Read((pp2.FiefBattleOneRoundMsg)value,source); }
+            case 135: { return Read((pp2.DetailBattleInfo)value,source); }
+            case 136: { return Read((pp2.ClientArmyBattleInfo)value,source); }
+            case 137: { return Read((pp2.ClientArmyMemberBattleInfoNew)value,source); }
+            case 138: { return Read((pp2.DetailBattleInfoNew)value,source); }
+            case 139: { return Read((pp2.ClientArmyBattleInfoNew)value,source); }
+            case 140: { return Read((pp2.FiefMsg)value,source); }
+            case 141: { return Read((pp2.FiefMsgList)value,source); }
+            case 142: { return Read((pp2.FiefResourcePointGain)value,source); }
+            case 143: { return Read((pp2.FiefSpyInfo)value,source); }
+            case 144: { return Read((pp2.FiefSpyInfoList)value,source); }
+            case 145: { return Read((pp2.CSTeamBuzhenMove)value,source); }
+            case 146: { return Read((pp2.CSTeamCastSkill)value,source); }
+            case 147: { return Read((pp2.CSAdventureAfkRequest)value,source); }
+            case 148: { return Read((pp2.SCAdventureArchive)value,source); }
+            case 149: { return Read((pp2.CSAdventureComplete)value,source); }
+            case 150: { return Read((pp2.SMarketItem)value,source); }
+            case 151: { return Read((pp2.SMarketInfo)value,source); }
+            case 152: { return Read((pp2.TeamRoomMemberInfo)value,source); }
+            case 153: { return Read((pp2.SCTeamRoomInfo)value,source); }
+            case 154: { return Read((pp2.SCTeamRoomApplyInfo)value,source); }
+            case 155: { return Read((pp2.TeamRoomSimpleInfo)value,source); }
+            case 156: { return Read((pp2.SCTeamRoomList)value,source); }
+            case 157: { return Read((pp2.CSReqApplyAddToTeamRoom)value,source); }
+            case 158: { return Read((pp2.CSReqPassApplyToTeamRoom)value,source); }
+            case 159: { return Read((pp2.CSReqKickOffFromTeamRoom)value,source); }
+            case 160: { return Read((pp2.CSReqInviteToTeamRoom)value,source); }
+            case 161: { return Read((pp2.CSReqAnswerToEnterTeamRoom)value,source); }
+            case 162: { return Read((pp2.CSReqRejectEnterTeamRoom)value,source); }
+            case 163: { return Read((pp2.CSReqChangeMasterTeamRoom)value,source); }
+            case 164: { return Read((pp2.CSReqChangeMemberPosTeamRoom)value,source); }
+            case 165: { return Read((pp2.CSReqSetTeamRoomTarget)value,source); }
             // The name CSBattlTeamOP is used exactly as declared. Correcting its spelling here
             // without changing the type declaration would not compile, and the key 166 depends
             // only on position, not on the name.
-            case 166: { return Read((pp2.CSBattlTeamOP)b,c); }
-            case 167: { return Read((pp2.CSReqSetTeamRoomMemberState)b,c); }
-            case 168: { return Read((pp2.CSReqTeamChallenge)b,c); }
-            case 169: { return Read((pp2.SCDataGuide)b,c); }
-            case 170: { return Read((pp2.CSFinishGuide)b,c); }
-            case 171: { return Read((pp2.ResourcePointOneArmy)b,c); }
+            case 166: { return Read((pp2.CSBattlTeamOP)value,source); }
+            case 167: { return Read((pp2.CSReqSetTeamRoomMemberState)value,source); }
+            case 168: { return Read((pp2.CSReqTeamChallenge)value,source); }
+            case 169: { return Read((pp2.SCDataGuide)value,source); }
+            case 170: { return Read((pp2.CSFinishGuide)value,source); }
+            case 171: { return Read((pp2.ResourcePointOneArmy)value,source); }
             // This is the highest key, 172. A new type appended to knownTypes takes 173 and needs
             // a case 173 placed before default.
-            case 172: { return Read((pp2.SCFiefResourcePointInfo)b,c); }
+            case 172: { return Read((pp2.SCFiefResourcePointInfo)value,source); }
             // A key outside 0 to 172 has no type and yields null rather than throwing, so callers
             // must be ready for a null result when the key is not recognised.
             default: { return null; }

@@ -1,12 +1,12 @@
 public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 {
-	private static pp2.OneAttachment Read(pp2.OneAttachment a, ProtoBuf.ProtoReader b)
+	private static pp2.OneAttachment Read(pp2.OneAttachment obj, ProtoBuf.ProtoReader source)
 	{
 		int num;
 		// ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
 		// ends the loop. The object is created on the first field that arrives and registered with
 		// NoteObject for the reader's object tracking.
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = source.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -14,23 +14,22 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (num != 3)
 					{
-						if (a == null)
+						if (obj == null)
 						{
-							a = new pp2.OneAttachment();
-							ProtoBuf.ProtoReader.NoteObject(a, b);
+							obj = new pp2.OneAttachment();
+							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
 						// Unknown field numbers are skipped, so messages carrying extra fields
 						// still decode.
-						b.SkipField();
+						source.SkipField();
 					}
 					else
 					{
-						if (a == null)
+						if (obj == null)
 						{
-							a = new pp2.OneAttachment();
-							ProtoBuf.ProtoReader.NoteObject(a, b);
+							obj = new pp2.OneAttachment();
+							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						pp2.OneAttachment obj = a;
 						System.Collections.Generic.List<int> list = obj.iParam;
 						System.Collections.Generic.List<int> list2 = list;
 						if (list == null)
@@ -40,29 +39,29 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 						// Field 3 is accepted both packed (one length-delimited block, wire type
 						// String) and unpacked (separate varints, each with its own header). This
 						// lets data from either kind of writer be read.
-						if (b.WireType != ProtoBuf.WireType.String)
+						if (source.WireType != ProtoBuf.WireType.String)
 						{
-							int fieldNumber = b.FieldNumber;
+							int fieldNumber = source.FieldNumber;
 							do
 							{
 								// TryReadFieldHeader consumes the next header only when it carries
 								// the same field number, so adjacent unpacked values are gathered
 								// in one pass. A later, non-adjacent field 3 enters this branch
 								// again and appends to the same list.
-								list.Add(b.ReadInt32());
+								list.Add(source.ReadInt32());
 							}
-							while (b.TryReadFieldHeader(fieldNumber));
+							while (source.TryReadFieldHeader(fieldNumber));
 						}
 						else
 						{
 							// Values are read until the block's length is used up; an empty block
 							// adds nothing.
-							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
 							{
-								list.Add(b.ReadInt32());
+								list.Add(source.ReadInt32());
 							}
-							ProtoBuf.ProtoReader.EndSubItem(token, b);
+							ProtoBuf.ProtoReader.EndSubItem(token, source);
 						}
 						// If the property already held a list, values were added to it in place
 						// and no assignment is needed; only a list created here is stored back. A
@@ -76,38 +75,38 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 				}
 				else
 				{
-					if (a == null)
+					if (obj == null)
 					{
-						a = new pp2.OneAttachment();
-						ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new pp2.OneAttachment();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					a.iCount = b.ReadInt32();
+					obj.iCount = source.ReadInt32();
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new pp2.OneAttachment();
-					ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new pp2.OneAttachment();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				a.iType = b.ReadInt32();
+				obj.iType = source.ReadInt32();
 			}
 		}
 		// A message with no fields, such as a zero-length sub-item, still yields a new default
 		// instance, never null.
-		if (a == null)
+		if (obj == null)
 		{
-			a = new pp2.OneAttachment();
-			ProtoBuf.ProtoReader.NoteObject(a, b);
+			obj = new pp2.OneAttachment();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return a;
+		return obj;
 	}
 
-	private static pp2.MailForm Read(pp2.MailForm a, ProtoBuf.ProtoReader b)
+	private static pp2.MailForm Read(pp2.MailForm obj, ProtoBuf.ProtoReader source)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = source.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -127,22 +126,22 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 										{
 											if (num != 9)
 											{
-												if (a == null)
+												if (obj == null)
 												{
-													a = new pp2.MailForm();
-													ProtoBuf.ProtoReader.NoteObject(a, b);
+													obj = new pp2.MailForm();
+													ProtoBuf.ProtoReader.NoteObject(obj, source);
 												}
-												b.SkipField();
+												source.SkipField();
 											}
 											else
 											{
-												if (a == null)
+												if (obj == null)
 												{
-													a = new pp2.MailForm();
-													ProtoBuf.ProtoReader.NoteObject(a, b);
+													obj = new pp2.MailForm();
+													ProtoBuf.ProtoReader.NoteObject(obj, source);
 												}
-												pp2.MailForm mailForm = a;
-												string text = b.ReadString();
+												pp2.MailForm mailForm = obj;
+												string text = source.ReadString();
 												if (text != null)
 												{
 													mailForm.scontent = text;
@@ -151,30 +150,30 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 										}
 										else
 										{
-											if (a == null)
+											if (obj == null)
 											{
-												a = new pp2.MailForm();
-												ProtoBuf.ProtoReader.NoteObject(a, b);
+												obj = new pp2.MailForm();
+												ProtoBuf.ProtoReader.NoteObject(obj, source);
 											}
-											pp2.MailForm mailForm2 = a;
+											pp2.MailForm mailForm2 = obj;
 											System.Collections.Generic.List<pp2.OneAttachment> list = mailForm2.attachments;
 											System.Collections.Generic.List<pp2.OneAttachment> list2 = list;
 											if (list == null)
 											{
 												list = new System.Collections.Generic.List<pp2.OneAttachment>();
 											}
-											int fieldNumber = b.FieldNumber;
+											int fieldNumber = source.FieldNumber;
 											do
 											{
-												ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+												ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 												// Each element is read starting from null, so it
 												// becomes a fresh instance and is never merged into
 												// an earlier element.
-												pp2.OneAttachment item = Read((pp2.OneAttachment)null, b);
-												ProtoBuf.ProtoReader.EndSubItem(token, b);
+												pp2.OneAttachment item = Read((pp2.OneAttachment)null, source);
+												ProtoBuf.ProtoReader.EndSubItem(token, source);
 												list.Add(item);
 											}
-											while (b.TryReadFieldHeader(fieldNumber));
+											while (source.TryReadFieldHeader(fieldNumber));
 											System.Collections.Generic.List<pp2.OneAttachment> list3 = (((object)list2 == list) ? null : list);
 											if (list3 != null)
 											{
@@ -184,17 +183,17 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 									}
 									else
 									{
-										if (a == null)
+										if (obj == null)
 										{
-											a = new pp2.MailForm();
-											ProtoBuf.ProtoReader.NoteObject(a, b);
+											obj = new pp2.MailForm();
+											ProtoBuf.ProtoReader.NoteObject(obj, source);
 										}
-										pp2.MailForm mailForm3 = a;
+										pp2.MailForm mailForm3 = obj;
 										// AppendBytes joins the incoming bytes onto the current
 										// value. When an object that already has strFromName bytes
 										// is merged into, or when field 7 occurs twice, the result
 										// is the two joined together, not a replacement.
-										byte[] array = ProtoBuf.ProtoReader.AppendBytes(a.strFromName, b);
+										byte[] array = ProtoBuf.ProtoReader.AppendBytes(obj.strFromName, source);
 										if (array != null)
 										{
 											mailForm3.strFromName = array;
@@ -203,13 +202,13 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 								}
 								else
 								{
-									if (a == null)
+									if (obj == null)
 									{
-										a = new pp2.MailForm();
-										ProtoBuf.ProtoReader.NoteObject(a, b);
+										obj = new pp2.MailForm();
+										ProtoBuf.ProtoReader.NoteObject(obj, source);
 									}
-									pp2.MailForm mailForm4 = a;
-									byte[] array2 = ProtoBuf.ProtoReader.AppendBytes(a.strText, b);
+									pp2.MailForm mailForm4 = obj;
+									byte[] array2 = ProtoBuf.ProtoReader.AppendBytes(obj.strText, source);
 									if (array2 != null)
 									{
 										mailForm4.strText = array2;
@@ -218,15 +217,15 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 							}
 							else
 							{
-								if (a == null)
+								if (obj == null)
 								{
-									a = new pp2.MailForm();
-									ProtoBuf.ProtoReader.NoteObject(a, b);
+									obj = new pp2.MailForm();
+									ProtoBuf.ProtoReader.NoteObject(obj, source);
 								}
-								pp2.MailForm mailForm5 = a;
+								pp2.MailForm mailForm5 = obj;
 								// The same append rule applies here: existing title bytes are kept
 								// and the new bytes are added after them.
-								byte[] array3 = ProtoBuf.ProtoReader.AppendBytes(a.strTitle, b);
+								byte[] array3 = ProtoBuf.ProtoReader.AppendBytes(obj.strTitle, source);
 								if (array3 != null)
 								{
 									mailForm5.strTitle = array3;
@@ -235,96 +234,96 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 						}
 						else
 						{
-							if (a == null)
+							if (obj == null)
 							{
-								a = new pp2.MailForm();
-								ProtoBuf.ProtoReader.NoteObject(a, b);
+								obj = new pp2.MailForm();
+								ProtoBuf.ProtoReader.NoteObject(obj, source);
 							}
-							a.iCount = b.ReadInt32();
+							obj.iCount = source.ReadInt32();
 						}
 					}
 					else
 					{
-						if (a == null)
+						if (obj == null)
 						{
-							a = new pp2.MailForm();
-							ProtoBuf.ProtoReader.NoteObject(a, b);
+							obj = new pp2.MailForm();
+							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						a.iTextID = b.ReadInt32();
+						obj.iTextID = source.ReadInt32();
 					}
 				}
 				else
 				{
-					if (a == null)
+					if (obj == null)
 					{
-						a = new pp2.MailForm();
-						ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new pp2.MailForm();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					a.iType = b.ReadInt32();
+					obj.iType = source.ReadInt32();
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new pp2.MailForm();
-					ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new pp2.MailForm();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				a.iFormIndex = b.ReadInt32();
+				obj.iFormIndex = source.ReadInt32();
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
-			a = new pp2.MailForm();
-			ProtoBuf.ProtoReader.NoteObject(a, b);
+			obj = new pp2.MailForm();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(pp2.MailForm a, ProtoBuf.ProtoWriter b)
+	private static void Write(pp2.MailForm obj, ProtoBuf.ProtoWriter dest)
 	{
 		// Only this exact type is handled; a derived instance throws rather than being written as
 		// its base type.
-		if (a.GetType() != typeof(pp2.MailForm))
+		if (obj.GetType() != typeof(pp2.MailForm))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pp2.MailForm), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pp2.MailForm), obj.GetType());
 		}
 		// Integer fields are written unconditionally, even when zero, so the peer always receives
 		// them. A header byte is (field << 3) | wire type: field 1 as Variant gives 0x08, and a
 		// value of 300 then follows as the varint bytes 0xAC 0x02.
-		int iFormIndex = a.iFormIndex;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(iFormIndex, b);
-		int iType = a.iType;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(iType, b);
-		int iTextID = a.iTextID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(iTextID, b);
-		int iCount = a.iCount;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(iCount, b);
-		byte[] strTitle = a.strTitle;
+		int iFormIndex = obj.iFormIndex;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(iFormIndex, dest);
+		int iType = obj.iType;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(iType, dest);
+		int iTextID = obj.iTextID;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(iTextID, dest);
+		int iCount = obj.iCount;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(iCount, dest);
+		byte[] strTitle = obj.strTitle;
 		// Null byte fields are omitted. The reader then leaves the property as the new object
 		// holds it, so null and absent look the same on the wire.
 		if (strTitle != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteBytes(strTitle, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteBytes(strTitle, dest);
 		}
-		byte[] strText = a.strText;
+		byte[] strText = obj.strText;
 		if (strText != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteBytes(strText, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteBytes(strText, dest);
 		}
-		byte[] strFromName = a.strFromName;
+		byte[] strFromName = obj.strFromName;
 		if (strFromName != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteBytes(strFromName, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteBytes(strFromName, dest);
 		}
-		System.Collections.Generic.List<pp2.OneAttachment> attachments = a.attachments;
+		System.Collections.Generic.List<pp2.OneAttachment> attachments = obj.attachments;
 		if (attachments != null)
 		{
 			System.Collections.Generic.List<pp2.OneAttachment> list = attachments;
@@ -336,27 +335,27 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 					// Each attachment is its own field 8 entry with a length prefix, header byte
 					// (8 << 3) | 2 = 0x42. A null or empty list writes nothing, so the reader
 					// keeps the list as constructed.
-					ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, b);
-					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(oneAttachment, b);
-					Write(oneAttachment, b);
-					ProtoBuf.ProtoWriter.EndSubItem(token, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(oneAttachment, dest);
+					Write(oneAttachment, dest);
+					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
 		// scontent is sent as a UTF-8 string, while strTitle, strText and strFromName travel as
 		// raw bytes that this code never decodes.
-		string scontent = a.scontent;
+		string scontent = obj.scontent;
 		if (scontent != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteString(scontent, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(scontent, dest);
 		}
 	}
 
-	private static pp2.OneMailAsset Read(pp2.OneMailAsset a, ProtoBuf.ProtoReader b)
+	private static pp2.OneMailAsset Read(pp2.OneMailAsset obj, ProtoBuf.ProtoReader source)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = source.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -380,36 +379,36 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 												{
 													if (num != 11)
 													{
-														if (a == null)
+														if (obj == null)
 														{
-															a = new pp2.OneMailAsset();
-															ProtoBuf.ProtoReader.NoteObject(a, b);
+															obj = new pp2.OneMailAsset();
+															ProtoBuf.ProtoReader.NoteObject(obj, source);
 														}
-														b.SkipField();
+														source.SkipField();
 													}
 													else
 													{
-														if (a == null)
+														if (obj == null)
 														{
-															a = new pp2.OneMailAsset();
-															ProtoBuf.ProtoReader.NoteObject(a, b);
+															obj = new pp2.OneMailAsset();
+															ProtoBuf.ProtoReader.NoteObject(obj, source);
 														}
-														pp2.OneMailAsset oneMailAsset = a;
+														pp2.OneMailAsset oneMailAsset = obj;
 														System.Collections.Generic.List<pp2.OneAttachment> list = oneMailAsset.attachments;
 														System.Collections.Generic.List<pp2.OneAttachment> list2 = list;
 														if (list == null)
 														{
 															list = new System.Collections.Generic.List<pp2.OneAttachment>();
 														}
-														int fieldNumber = b.FieldNumber;
+														int fieldNumber = source.FieldNumber;
 														do
 														{
-															ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-															pp2.OneAttachment item = Read((pp2.OneAttachment)null, b);
-															ProtoBuf.ProtoReader.EndSubItem(token, b);
+															ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+															pp2.OneAttachment item = Read((pp2.OneAttachment)null, source);
+															ProtoBuf.ProtoReader.EndSubItem(token, source);
 															list.Add(item);
 														}
-														while (b.TryReadFieldHeader(fieldNumber));
+														while (source.TryReadFieldHeader(fieldNumber));
 														System.Collections.Generic.List<pp2.OneAttachment> list3 = (((object)list2 == list) ? null : list);
 														if (list3 != null)
 														{
@@ -419,23 +418,23 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 												}
 												else
 												{
-													if (a == null)
+													if (obj == null)
 													{
-														a = new pp2.OneMailAsset();
-														ProtoBuf.ProtoReader.NoteObject(a, b);
+														obj = new pp2.OneMailAsset();
+														ProtoBuf.ProtoReader.NoteObject(obj, source);
 													}
-													pp2.OneMailAsset oneMailAsset2 = a;
+													pp2.OneMailAsset oneMailAsset2 = obj;
 													// The current nested form is passed in, so incoming
 													// fields merge into it. A field absent from the
 													// stream keeps its present value.
-													pp2.MailForm mailForm = a.mailForm;
+													pp2.MailForm mailForm = obj.mailForm;
 													// StartSubItem limits reading to the length-prefixed
 													// block, so the nested Read stops at the block's end
 													// instead of running into the outer message's
 													// remaining fields.
-													ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
-													pp2.MailForm mailForm2 = Read(mailForm, b);
-													ProtoBuf.ProtoReader.EndSubItem(token2, b);
+													ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+													pp2.MailForm mailForm2 = Read(mailForm, source);
+													ProtoBuf.ProtoReader.EndSubItem(token2, source);
 													if (mailForm2 != null)
 													{
 														oneMailAsset2.mailForm = mailForm2;
@@ -444,13 +443,13 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 											}
 											else
 											{
-												if (a == null)
+												if (obj == null)
 												{
-													a = new pp2.OneMailAsset();
-													ProtoBuf.ProtoReader.NoteObject(a, b);
+													obj = new pp2.OneMailAsset();
+													ProtoBuf.ProtoReader.NoteObject(obj, source);
 												}
-												pp2.OneMailAsset oneMailAsset3 = a;
-												byte[] array = ProtoBuf.ProtoReader.AppendBytes(a.sContent, b);
+												pp2.OneMailAsset oneMailAsset3 = obj;
+												byte[] array = ProtoBuf.ProtoReader.AppendBytes(obj.sContent, source);
 												if (array != null)
 												{
 													oneMailAsset3.sContent = array;
@@ -459,146 +458,146 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 										}
 										else
 										{
-											if (a == null)
+											if (obj == null)
 											{
-												a = new pp2.OneMailAsset();
-												ProtoBuf.ProtoReader.NoteObject(a, b);
+												obj = new pp2.OneMailAsset();
+												ProtoBuf.ProtoReader.NoteObject(obj, source);
 											}
-											a.iGainFlag = b.ReadInt32();
+											obj.iGainFlag = source.ReadInt32();
 										}
 									}
 									else
 									{
-										if (a == null)
+										if (obj == null)
 										{
-											a = new pp2.OneMailAsset();
-											ProtoBuf.ProtoReader.NoteObject(a, b);
+											obj = new pp2.OneMailAsset();
+											ProtoBuf.ProtoReader.NoteObject(obj, source);
 										}
-										a.iReadFlag = b.ReadInt32();
+										obj.iReadFlag = source.ReadInt32();
 									}
 								}
 								else
 								{
-									if (a == null)
+									if (obj == null)
 									{
-										a = new pp2.OneMailAsset();
-										ProtoBuf.ProtoReader.NoteObject(a, b);
+										obj = new pp2.OneMailAsset();
+										ProtoBuf.ProtoReader.NoteObject(obj, source);
 									}
-									a.iExtraInfo = b.ReadInt32();
+									obj.iExtraInfo = source.ReadInt32();
 								}
 							}
 							else
 							{
-								if (a == null)
+								if (obj == null)
 								{
-									a = new pp2.OneMailAsset();
-									ProtoBuf.ProtoReader.NoteObject(a, b);
+									obj = new pp2.OneMailAsset();
+									ProtoBuf.ProtoReader.NoteObject(obj, source);
 								}
-								a.iFormIndex = b.ReadInt32();
+								obj.iFormIndex = source.ReadInt32();
 							}
 						}
 						else
 						{
-							if (a == null)
+							if (obj == null)
 							{
-								a = new pp2.OneMailAsset();
-								ProtoBuf.ProtoReader.NoteObject(a, b);
+								obj = new pp2.OneMailAsset();
+								ProtoBuf.ProtoReader.NoteObject(obj, source);
 							}
 							// This must stay a 64-bit read to match the write of field 4; a 32-bit
 							// read would cut off larger values.
-							a.ulSendTime = b.ReadUInt64();
+							obj.ulSendTime = source.ReadUInt64();
 						}
 					}
 					else
 					{
-						if (a == null)
+						if (obj == null)
 						{
-							a = new pp2.OneMailAsset();
-							ProtoBuf.ProtoReader.NoteObject(a, b);
+							obj = new pp2.OneMailAsset();
+							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						a.iFromPlayerID = b.ReadUInt32();
+						obj.iFromPlayerID = source.ReadUInt32();
 					}
 				}
 				else
 				{
-					if (a == null)
+					if (obj == null)
 					{
-						a = new pp2.OneMailAsset();
-						ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new pp2.OneMailAsset();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					a.iToPlayerID = b.ReadUInt32();
+					obj.iToPlayerID = source.ReadUInt32();
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new pp2.OneMailAsset();
-					ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new pp2.OneMailAsset();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				a.iMailID = b.ReadUInt32();
+				obj.iMailID = source.ReadUInt32();
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
-			a = new pp2.OneMailAsset();
-			ProtoBuf.ProtoReader.NoteObject(a, b);
+			obj = new pp2.OneMailAsset();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(pp2.OneMailAsset a, ProtoBuf.ProtoWriter b)
+	private static void Write(pp2.OneMailAsset obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(pp2.OneMailAsset))
+		if (obj.GetType() != typeof(pp2.OneMailAsset))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pp2.OneMailAsset), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pp2.OneMailAsset), obj.GetType());
 		}
 		// Field numbers 1 to 11 must match the Read branches above and the peer's schema.
 		// Swapping, for example, iToPlayerID (2) and iFromPlayerID (3) would silently exchange the
 		// two IDs in existing data.
-		uint iMailID = a.iMailID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteUInt32(iMailID, b);
-		uint iToPlayerID = a.iToPlayerID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteUInt32(iToPlayerID, b);
-		uint iFromPlayerID = a.iFromPlayerID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteUInt32(iFromPlayerID, b);
+		uint iMailID = obj.iMailID;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteUInt32(iMailID, dest);
+		uint iToPlayerID = obj.iToPlayerID;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteUInt32(iToPlayerID, dest);
+		uint iFromPlayerID = obj.iFromPlayerID;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteUInt32(iFromPlayerID, dest);
 		// The send time is an unsigned 64-bit varint; values above the 32-bit range take more
 		// bytes but are kept intact.
-		ulong ulSendTime = a.ulSendTime;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteUInt64(ulSendTime, b);
-		int iFormIndex = a.iFormIndex;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(iFormIndex, b);
-		int iExtraInfo = a.iExtraInfo;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(iExtraInfo, b);
-		int iReadFlag = a.iReadFlag;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(iReadFlag, b);
-		int iGainFlag = a.iGainFlag;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(iGainFlag, b);
-		byte[] sContent = a.sContent;
+		ulong ulSendTime = obj.ulSendTime;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteUInt64(ulSendTime, dest);
+		int iFormIndex = obj.iFormIndex;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(iFormIndex, dest);
+		int iExtraInfo = obj.iExtraInfo;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(iExtraInfo, dest);
+		int iReadFlag = obj.iReadFlag;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(iReadFlag, dest);
+		int iGainFlag = obj.iGainFlag;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(iGainFlag, dest);
+		byte[] sContent = obj.sContent;
 		if (sContent != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteBytes(sContent, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteBytes(sContent, dest);
 		}
 		// A null form omits field 10 entirely; the reader then leaves mailForm as the new object
 		// holds it.
-		pp2.MailForm mailForm = a.mailForm;
+		pp2.MailForm mailForm = obj.mailForm;
 		if (mailForm != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, b);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(mailForm, b);
-			Write(mailForm, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(mailForm, dest);
+			Write(mailForm, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		System.Collections.Generic.List<pp2.OneAttachment> attachments = a.attachments;
+		System.Collections.Generic.List<pp2.OneAttachment> attachments = obj.attachments;
 		if (attachments != null)
 		{
 			System.Collections.Generic.List<pp2.OneAttachment> list = attachments;
@@ -607,54 +606,54 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 				while (enumerator.MoveNext())
 				{
 					pp2.OneAttachment oneAttachment = enumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, b);
-					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(oneAttachment, b);
-					Write(oneAttachment, b);
-					ProtoBuf.ProtoWriter.EndSubItem(token2, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
+					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(oneAttachment, dest);
+					Write(oneAttachment, dest);
+					ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
 				}
 			}
 		}
 	}
 
-	private static pp2.MailAssets Read(pp2.MailAssets a, ProtoBuf.ProtoReader b)
+	private static pp2.MailAssets Read(pp2.MailAssets obj, ProtoBuf.ProtoReader source)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = source.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new pp2.MailAssets();
-					ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new pp2.MailAssets();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				b.SkipField();
+				source.SkipField();
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new pp2.MailAssets();
-					ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new pp2.MailAssets();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				pp2.MailAssets mailAssets = a;
+				pp2.MailAssets mailAssets = obj;
 				System.Collections.Generic.List<pp2.OneMailAsset> list = mailAssets.mails;
 				System.Collections.Generic.List<pp2.OneMailAsset> list2 = list;
 				if (list == null)
 				{
 					list = new System.Collections.Generic.List<pp2.OneMailAsset>();
 				}
-				int fieldNumber = b.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do
 				{
-					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					// Passing null gives every mail its own new instance instead of merging into a
 					// previous one.
-					pp2.OneMailAsset item = Read((pp2.OneMailAsset)null, b);
-					ProtoBuf.ProtoReader.EndSubItem(token, b);
+					pp2.OneMailAsset item = Read((pp2.OneMailAsset)null, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list.Add(item);
 				}
-				while (b.TryReadFieldHeader(fieldNumber));
+				while (source.TryReadFieldHeader(fieldNumber));
 				// Only a newly created list is assigned; an existing one was filled in place.
 				System.Collections.Generic.List<pp2.OneMailAsset> list3 = (((object)list2 == list) ? null : list);
 				if (list3 != null)
@@ -663,22 +662,22 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 				}
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
-			a = new pp2.MailAssets();
-			ProtoBuf.ProtoReader.NoteObject(a, b);
+			obj = new pp2.MailAssets();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(pp2.MailAssets a, ProtoBuf.ProtoWriter b)
+	private static void Write(pp2.MailAssets obj, ProtoBuf.ProtoWriter dest)
 	{
 		// Only the exact type is accepted here, matching the check in the other Write methods.
-		if (a.GetType() != typeof(pp2.MailAssets))
+		if (obj.GetType() != typeof(pp2.MailAssets))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pp2.MailAssets), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pp2.MailAssets), obj.GetType());
 		}
-		System.Collections.Generic.List<pp2.OneMailAsset> mails = a.mails;
+		System.Collections.Generic.List<pp2.OneMailAsset> mails = obj.mails;
 		if (mails != null)
 		{
 			System.Collections.Generic.List<pp2.OneMailAsset> list = mails;
@@ -689,19 +688,19 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 					pp2.OneMailAsset oneMailAsset = enumerator.Current;
 					// Each mail becomes its own field 1 entry whose length prefix bounds the
 					// nested Write.
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(oneMailAsset, b);
-					Write(oneMailAsset, b);
-					ProtoBuf.ProtoWriter.EndSubItem(token, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(oneMailAsset, dest);
+					Write(oneMailAsset, dest);
+					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
 	}
 
-	private static pp2.MailRewards Read(pp2.MailRewards a, ProtoBuf.ProtoReader b)
+	private static pp2.MailRewards Read(pp2.MailRewards obj, ProtoBuf.ProtoReader source)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = source.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -711,27 +710,27 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 					{
 						if (num != 4)
 						{
-							if (a == null)
+							if (obj == null)
 							{
-								a = new pp2.MailRewards();
-								ProtoBuf.ProtoReader.NoteObject(a, b);
+								obj = new pp2.MailRewards();
+								ProtoBuf.ProtoReader.NoteObject(obj, source);
 							}
-							b.SkipField();
+							source.SkipField();
 						}
 						else
 						{
-							if (a == null)
+							if (obj == null)
 							{
-								a = new pp2.MailRewards();
-								ProtoBuf.ProtoReader.NoteObject(a, b);
+								obj = new pp2.MailRewards();
+								ProtoBuf.ProtoReader.NoteObject(obj, source);
 							}
-							pp2.MailRewards mailRewards = a;
-							pp2.OneMailAsset oneMailAsset = a.mail;
-							ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
+							pp2.MailRewards mailRewards = obj;
+							pp2.OneMailAsset oneMailAsset = obj.mail;
+							ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
 							// The existing mail, if any, is passed in and merged into rather than
 							// replaced.
-							pp2.OneMailAsset oneMailAsset2 = Read(oneMailAsset, b);
-							ProtoBuf.ProtoReader.EndSubItem(token2, b);
+							pp2.OneMailAsset oneMailAsset2 = Read(oneMailAsset, source);
+							ProtoBuf.ProtoReader.EndSubItem(token2, source);
 							if (oneMailAsset2 != null)
 							{
 								mailRewards.mail = oneMailAsset2;
@@ -740,35 +739,35 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 					}
 					else
 					{
-						if (a == null)
+						if (obj == null)
 						{
-							a = new pp2.MailRewards();
-							ProtoBuf.ProtoReader.NoteObject(a, b);
+							obj = new pp2.MailRewards();
+							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						pp2.MailRewards mailRewards2 = a;
+						pp2.MailRewards mailRewards2 = obj;
 						System.Collections.Generic.List<int> list = mailRewards2.index;
 						System.Collections.Generic.List<int> list2 = list;
 						if (list == null)
 						{
 							list = new System.Collections.Generic.List<int>();
 						}
-						if (b.WireType != ProtoBuf.WireType.String)
+						if (source.WireType != ProtoBuf.WireType.String)
 						{
-							int fieldNumber = b.FieldNumber;
+							int fieldNumber = source.FieldNumber;
 							do
 							{
-								list.Add(b.ReadInt32());
+								list.Add(source.ReadInt32());
 							}
-							while (b.TryReadFieldHeader(fieldNumber));
+							while (source.TryReadFieldHeader(fieldNumber));
 						}
 						else
 						{
-							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
 							{
-								list.Add(b.ReadInt32());
+								list.Add(source.ReadInt32());
 							}
-							ProtoBuf.ProtoReader.EndSubItem(token, b);
+							ProtoBuf.ProtoReader.EndSubItem(token, source);
 						}
 						System.Collections.Generic.List<int> list3 = (((object)list2 == list) ? null : list);
 						if (list3 != null)
@@ -779,47 +778,47 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 				}
 				else
 				{
-					if (a == null)
+					if (obj == null)
 					{
-						a = new pp2.MailRewards();
-						ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new pp2.MailRewards();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
 					// error is a signed int32, so a negative code takes 10 value bytes on the
 					// wire.
-					a.error = b.ReadInt32();
+					obj.error = source.ReadInt32();
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new pp2.MailRewards();
-					ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new pp2.MailRewards();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				a.mailID = b.ReadUInt32();
+				obj.mailID = source.ReadUInt32();
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
-			a = new pp2.MailRewards();
-			ProtoBuf.ProtoReader.NoteObject(a, b);
+			obj = new pp2.MailRewards();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(pp2.MailRewards a, ProtoBuf.ProtoWriter b)
+	private static void Write(pp2.MailRewards obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(pp2.MailRewards))
+		if (obj.GetType() != typeof(pp2.MailRewards))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pp2.MailRewards), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pp2.MailRewards), obj.GetType());
 		}
-		uint mailID = a.mailID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteUInt32(mailID, b);
-		int error = a.error;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(error, b);
-		System.Collections.Generic.List<int> index = a.index;
+		uint mailID = obj.mailID;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteUInt32(mailID, dest);
+		int error = obj.error;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(error, dest);
+		System.Collections.Generic.List<int> index = obj.index;
 		if (index != null)
 		{
 			System.Collections.Generic.List<int> list = index;
@@ -831,25 +830,25 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 					// index is written unpacked, with one header per value; the reader also
 					// accepts the packed form. Negative values are sign-extended to 64 bits and
 					// take 10 bytes each, so -1 costs 11 bytes including its header.
-					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-					ProtoBuf.ProtoWriter.WriteInt32(current, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(current, dest);
 				}
 			}
 		}
-		pp2.OneMailAsset mail = a.mail;
+		pp2.OneMailAsset mail = obj.mail;
 		if (mail != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(mail, b);
-			Write(mail, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(mail, dest);
+			Write(mail, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 
-	private static pp2.FriendData Read(pp2.FriendData a, ProtoBuf.ProtoReader b)
+	private static pp2.FriendData Read(pp2.FriendData obj, ProtoBuf.ProtoReader source)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = source.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -863,66 +862,66 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 							{
 								if (num != 6)
 								{
-									if (a == null)
+									if (obj == null)
 									{
-										a = new pp2.FriendData();
-										ProtoBuf.ProtoReader.NoteObject(a, b);
+										obj = new pp2.FriendData();
+										ProtoBuf.ProtoReader.NoteObject(obj, source);
 									}
-									b.SkipField();
+									source.SkipField();
 								}
 								else
 								{
-									if (a == null)
+									if (obj == null)
 									{
-										a = new pp2.FriendData();
-										ProtoBuf.ProtoReader.NoteObject(a, b);
+										obj = new pp2.FriendData();
+										ProtoBuf.ProtoReader.NoteObject(obj, source);
 									}
 									// is_online travels as a plain int32, not a boolean, so any
 									// integer sent by the peer is kept as is.
-									a.is_online = b.ReadInt32();
+									obj.is_online = source.ReadInt32();
 								}
 							}
 							else
 							{
-								if (a == null)
+								if (obj == null)
 								{
-									a = new pp2.FriendData();
-									ProtoBuf.ProtoReader.NoteObject(a, b);
+									obj = new pp2.FriendData();
+									ProtoBuf.ProtoReader.NoteObject(obj, source);
 								}
-								a.zhanli = b.ReadInt32();
+								obj.zhanli = source.ReadInt32();
 							}
 						}
 						else
 						{
-							if (a == null)
+							if (obj == null)
 							{
-								a = new pp2.FriendData();
-								ProtoBuf.ProtoReader.NoteObject(a, b);
+								obj = new pp2.FriendData();
+								ProtoBuf.ProtoReader.NoteObject(obj, source);
 							}
-							a.level = b.ReadInt32();
+							obj.level = source.ReadInt32();
 						}
 					}
 					else
 					{
-						if (a == null)
+						if (obj == null)
 						{
-							a = new pp2.FriendData();
-							ProtoBuf.ProtoReader.NoteObject(a, b);
+							obj = new pp2.FriendData();
+							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						a.avatar = b.ReadInt32();
+						obj.avatar = source.ReadInt32();
 					}
 				}
 				else
 				{
-					if (a == null)
+					if (obj == null)
 					{
-						a = new pp2.FriendData();
-						ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new pp2.FriendData();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					pp2.FriendData friendData = a;
+					pp2.FriendData friendData = obj;
 					// name is decoded as UTF-8; the null check keeps an existing name if no string
 					// is produced.
-					string text = b.ReadString();
+					string text = source.ReadString();
 					if (text != null)
 					{
 						friendData.name = text;
@@ -931,102 +930,102 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new pp2.FriendData();
-					ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new pp2.FriendData();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				a.player_id = b.ReadInt32();
+				obj.player_id = source.ReadInt32();
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
-			a = new pp2.FriendData();
-			ProtoBuf.ProtoReader.NoteObject(a, b);
+			obj = new pp2.FriendData();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(pp2.FriendData a, ProtoBuf.ProtoWriter b)
+	private static void Write(pp2.FriendData obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(pp2.FriendData))
+		if (obj.GetType() != typeof(pp2.FriendData))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pp2.FriendData), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pp2.FriendData), obj.GetType());
 		}
-		int player_id = a.player_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(player_id, b);
-		string name = a.name;
+		int player_id = obj.player_id;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(player_id, dest);
+		string name = obj.name;
 		if (name != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteString(name, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(name, dest);
 		}
-		int avatar = a.avatar;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(avatar, b);
-		int level = a.level;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(level, b);
-		int zhanli = a.zhanli;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(zhanli, b);
-		int is_online = a.is_online;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(is_online, b);
+		int avatar = obj.avatar;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(avatar, dest);
+		int level = obj.level;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(level, dest);
+		int zhanli = obj.zhanli;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(zhanli, dest);
+		int is_online = obj.is_online;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(is_online, dest);
 	}
 
-	private static pp2.FriendAsset Read(pp2.FriendAsset a, ProtoBuf.ProtoReader b)
+	private static pp2.FriendAsset Read(pp2.FriendAsset obj, ProtoBuf.ProtoReader source)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = source.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
 				if (num != 2)
 				{
-					if (a == null)
+					if (obj == null)
 					{
-						a = new pp2.FriendAsset();
-						ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new pp2.FriendAsset();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					b.SkipField();
+					source.SkipField();
 				}
 				else
 				{
-					if (a == null)
+					if (obj == null)
 					{
-						a = new pp2.FriendAsset();
-						ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new pp2.FriendAsset();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					a.iFriendLimit = b.ReadInt32();
+					obj.iFriendLimit = source.ReadInt32();
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new pp2.FriendAsset();
-					ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new pp2.FriendAsset();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				pp2.FriendAsset friendAsset = a;
+				pp2.FriendAsset friendAsset = obj;
 				System.Collections.Generic.List<pp2.FriendData> list = friendAsset.kFriendAsset;
 				System.Collections.Generic.List<pp2.FriendData> list2 = list;
 				if (list == null)
 				{
 					list = new System.Collections.Generic.List<pp2.FriendData>();
 				}
-				int fieldNumber = b.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do
 				{
-					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					// A new FriendData is read for each entry, and entries are appended in stream
 					// order after any already in the list.
-					pp2.FriendData item = Read((pp2.FriendData)null, b);
-					ProtoBuf.ProtoReader.EndSubItem(token, b);
+					pp2.FriendData item = Read((pp2.FriendData)null, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list.Add(item);
 				}
-				while (b.TryReadFieldHeader(fieldNumber));
+				while (source.TryReadFieldHeader(fieldNumber));
 				System.Collections.Generic.List<pp2.FriendData> list3 = (((object)list2 == list) ? null : list);
 				if (list3 != null)
 				{
@@ -1034,21 +1033,21 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 				}
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
-			a = new pp2.FriendAsset();
-			ProtoBuf.ProtoReader.NoteObject(a, b);
+			obj = new pp2.FriendAsset();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(pp2.FriendAsset a, ProtoBuf.ProtoWriter b)
+	private static void Write(pp2.FriendAsset obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(pp2.FriendAsset))
+		if (obj.GetType() != typeof(pp2.FriendAsset))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pp2.FriendAsset), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pp2.FriendAsset), obj.GetType());
 		}
-		System.Collections.Generic.List<pp2.FriendData> kFriendAsset = a.kFriendAsset;
+		System.Collections.Generic.List<pp2.FriendData> kFriendAsset = obj.kFriendAsset;
 		if (kFriendAsset != null)
 		{
 			System.Collections.Generic.List<pp2.FriendData> list = kFriendAsset;
@@ -1057,17 +1056,17 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 				while (enumerator.MoveNext())
 				{
 					pp2.FriendData friendData = enumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(friendData, b);
-					Write(friendData, b);
-					ProtoBuf.ProtoWriter.EndSubItem(token, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(friendData, dest);
+					Write(friendData, dest);
+					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
 		// Writing the list before the limit is harmless, because the reader dispatches on field
 		// numbers, not position.
-		int iFriendLimit = a.iFriendLimit;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(iFriendLimit, b);
+		int iFriendLimit = obj.iFriendLimit;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(iFriendLimit, dest);
 	}
 }
