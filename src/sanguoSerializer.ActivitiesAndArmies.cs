@@ -19,7 +19,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
 
@@ -29,7 +29,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
         }
@@ -81,7 +81,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
 
@@ -91,7 +91,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
             uint val0;
@@ -101,7 +101,7 @@ using ProtoBuf.Meta;
                 if(val0 != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32((uint)val0, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(val0, writer);
                 }
         
         }
@@ -164,7 +164,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
             // The rewards are written unpacked, with one header per element. Zero elements are
@@ -175,7 +175,7 @@ using ProtoBuf.Meta;
                 foreach (int item in list0)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)item, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
             }
         }
@@ -276,7 +276,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
         }
@@ -310,7 +310,7 @@ using ProtoBuf.Meta;
         
             val = obj.nID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             // The card GUIDs are written unpacked as field 2, one header per element, and zero
             // entries are kept. The order of the list is preserved.
             System.Collections.Generic.List<int> list = obj.arrCardGUID;
@@ -319,7 +319,7 @@ using ProtoBuf.Meta;
                 foreach (int item in list)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)item, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
             }
         
@@ -329,7 +329,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
             
@@ -338,7 +338,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
             
@@ -347,7 +347,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
             
@@ -356,7 +356,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
             
@@ -365,7 +365,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
             
@@ -374,7 +374,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
         }
@@ -464,7 +464,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
 
@@ -474,7 +474,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
             string val0;
@@ -484,7 +484,7 @@ using ProtoBuf.Meta;
                 if(val0 != default(string))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteString((string)val0, writer);
+                    ProtoBuf.ProtoWriter.WriteString(val0, writer);
                 }
         }
         /// <summary>
@@ -536,7 +536,7 @@ using ProtoBuf.Meta;
         
             val = obj.nID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         
             
         
@@ -544,7 +544,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
             
@@ -553,7 +553,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
             // Positions use Fixed32, which is always 4 bytes per value. A float that equals 0,
@@ -586,7 +586,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
 
@@ -617,7 +617,7 @@ using ProtoBuf.Meta;
                 if(val1 != default(string))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteString((string)val1, writer);
+                    ProtoBuf.ProtoWriter.WriteString(val1, writer);
                 }
         
 
@@ -627,7 +627,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
 
@@ -637,7 +637,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
 
@@ -647,7 +647,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
 
@@ -657,7 +657,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
 
@@ -667,7 +667,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
             // follow_id is written unpacked as field 15, one header per element. A null list and
@@ -678,7 +678,7 @@ using ProtoBuf.Meta;
                 foreach (int item in list)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)item, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
             }
         
@@ -691,7 +691,7 @@ using ProtoBuf.Meta;
                 if(val2 != default(bool))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteBoolean((bool)val2, writer);
+                    ProtoBuf.ProtoWriter.WriteBoolean(val2, writer);
                 }
         
 
@@ -701,7 +701,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
 
@@ -711,7 +711,7 @@ using ProtoBuf.Meta;
                 if(val1 != default(string))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteString((string)val1, writer);
+                    ProtoBuf.ProtoWriter.WriteString(val1, writer);
                 }
         
 
@@ -721,7 +721,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         
 
@@ -731,7 +731,7 @@ using ProtoBuf.Meta;
                 if(val != default(int))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
         }
     }

@@ -157,7 +157,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
           }
           // The property is reassigned only when a new list was created. An existing list is
           // appended to in place, so reading into a populated object merges rather than replaces.
-          List<int> intList3 = intList2 == intList1 ? (List<int>) null : intList1;
+          List<int> intList3 = intList2 == intList1 ? null : intList1;
           if (intList3 == null)
             continue;
           obj1.adventure_id = intList3;
@@ -378,7 +378,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
             smarketItemList1.Add(sMarketItem);
           }
           while (source.TryReadFieldHeader(fieldNumber1));
-          List<pp2.SMarketItem> smarketItemList3 = smarketItemList2 == smarketItemList1 ? (List<pp2.SMarketItem>) null : smarketItemList1;
+          List<pp2.SMarketItem> smarketItemList3 = smarketItemList2 == smarketItemList1 ? null : smarketItemList1;
           if (smarketItemList3 == null)
             continue;
           obj1_1.goods = smarketItemList3;
@@ -569,7 +569,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.EndSubItem(token, source);
           }
           // As with adventure_id, an existing troops list is extended in place and not replaced.
-          List<uint> uintList3 = uintList2 == uintList1 ? (List<uint>) null : uintList1;
+          List<uint> uintList3 = uintList2 == uintList1 ? null : uintList1;
           if (uintList3 == null)
             continue;
           memberInfo2.troops = uintList3;
@@ -719,7 +719,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
           while (source.TryReadFieldHeader(fieldNumber1));
           // New members are attached only when a list was created here. Otherwise they were added
           // directly to the caller's list.
-          List<pp2.TeamRoomMemberInfo> memberInfoList3 = memberInfoList2 == memberInfoList1 ? (List<pp2.TeamRoomMemberInfo>) null : memberInfoList1;
+          List<pp2.TeamRoomMemberInfo> memberInfoList3 = memberInfoList2 == memberInfoList1 ? null : memberInfoList1;
           if (memberInfoList3 == null)
             continue;
           scTeamRoomInfo1.members = memberInfoList3;

@@ -367,7 +367,7 @@ public sealed partial class sanguoSerializer : TypeModel {
             ProtoReader.NoteObject(f2, reader);
             obj = f2;
         }
-        return (pp2.BattleInfo)obj;
+        return obj;
     }
     /// <summary>
     /// Serializes one battle operation: the battle id, the operation code, and its integer
@@ -469,7 +469,7 @@ public sealed partial class sanguoSerializer : TypeModel {
             ProtoReader.NoteObject(f2, reader);
             obj = f2;
         }
-        return (pp2.CSBattleSyncOperation)obj;
+        return obj;
     }
     /// <summary>
     /// Purchase request. Unlike BattleInfo, all five int fields are always written, even when zero.
@@ -573,7 +573,7 @@ public sealed partial class sanguoSerializer : TypeModel {
             ProtoReader.NoteObject(f2, reader);
             obj = f2;
         }
-        return (pp2.CSReqBuyGoods)obj;
+        return obj;
     }
     /// <summary>
     /// Purchase result. The three ints are always written. Both strings are left out when null.
@@ -667,7 +667,7 @@ public sealed partial class sanguoSerializer : TypeModel {
             ProtoReader.NoteObject(f2, reader);
             obj = f2;
         }
-        return (pp2.SCRltBuyGoods)obj;
+        return obj;
     }
     /// <summary>
     /// Console command carrying a single string. A null command produces an empty message, which
@@ -713,7 +713,7 @@ public sealed partial class sanguoSerializer : TypeModel {
             ProtoReader.NoteObject(f2, reader);
             obj = f2;
         }
-        return (pp2.GMCommand)obj;
+        return obj;
     }
     /// <summary>
     /// Item attachment. Type and count are always written, even when zero.

@@ -190,7 +190,7 @@ public sealed partial class sanguoSerializer : TypeModel {
     // negative value takes ten bytes as an int32 varint.
     List<int> list = obj.realcardguid;
     if (list != null) {
-      List<int> list_9_2 = (List<int>)list;
+      List<int> list_9_2 = list;
       foreach (int item_9 in list_9_2) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(item_9, writer);
@@ -199,7 +199,7 @@ public sealed partial class sanguoSerializer : TypeModel {
     // Same layout under field 2, whose per-element header byte is 0x10.
     List<int> list_10 = obj.lieCard;
     if (list_10 != null) {
-      List<int> list_10_2 = (List<int>)list_10;
+      List<int> list_10_2 = list_10;
       foreach (int item_10 in list_10_2) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(item_10, writer);
@@ -366,7 +366,7 @@ public sealed partial class sanguoSerializer : TypeModel {
     }
     List<pp2.ValuePair> list = obj.values;
     if (list != null) {
-      List<pp2.ValuePair> list_19_2 = (List<pp2.ValuePair>)list;
+      List<pp2.ValuePair> list_19_2 = list;
       foreach (pp2.ValuePair item_19 in list_19_2) {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
         // EndSubItem settles the length prefix once the nested size is known, so the Start/End
@@ -583,7 +583,7 @@ public sealed partial class sanguoSerializer : TypeModel {
     }
     List<pp2.OneItem> list = obj.items;
     if (list != null) {
-      List<pp2.OneItem> list_26_2 = (List<pp2.OneItem>)list;
+      List<pp2.OneItem> list_26_2 = list;
       foreach (pp2.OneItem item_26 in list_26_2) {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
         SubItemToken st = ProtoWriter.StartSubItem(item_26, writer);
@@ -662,7 +662,7 @@ public sealed partial class sanguoSerializer : TypeModel {
     }
     List<int> list = obj.bagCapacity;
     if (list != null) {
-      List<int> list_33_2 = (List<int>)list;
+      List<int> list_33_2 = list;
       foreach (int item_33 in list_33_2) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(item_33, writer);
@@ -670,7 +670,7 @@ public sealed partial class sanguoSerializer : TypeModel {
     }
     List<pp2.ItemBag> list_34 = obj.bags;
     if (list_34 != null) {
-      List<pp2.ItemBag> list_34_2 = (List<pp2.ItemBag>)list_34;
+      List<pp2.ItemBag> list_34_2 = list_34;
       foreach (pp2.ItemBag item_34 in list_34_2) {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
         SubItemToken st = ProtoWriter.StartSubItem(item_34, writer);

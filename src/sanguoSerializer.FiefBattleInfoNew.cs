@@ -100,9 +100,8 @@ public sealed partial class sanguoSerializer : TypeModel {
 					instance = new ClientArmyMemberBattleInfoNew();
 					ProtoReader.NoteObject(instance, source);
 				}
-	// unchecked keeps a value that does not fit an int from throwing; field 1 is read as a plain
-	// int32 varint, matching WriteInt32 in Write.
-	instance.player_pid = unchecked((int)source.ReadInt32());
+	// Field 1 is read as a plain int32 varint, matching WriteInt32 in Write.
+	instance.player_pid = source.ReadInt32();
 				break;
 			}
 			case 2: {
@@ -110,7 +109,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 					instance = new ClientArmyMemberBattleInfoNew();
 					ProtoReader.NoteObject(instance, source);
 				}
-	instance.army_id = unchecked((int)source.ReadInt32());
+	instance.army_id = source.ReadInt32();
 				break;
 			}
 			case 3: {
@@ -181,14 +180,14 @@ public sealed partial class sanguoSerializer : TypeModel {
 			if(source.WireType != WireType.String) {
 				int fieldNumber = source.FieldNumber;
 				do {
-					list4.Add(unchecked((int)source.ReadInt32()));
+					list4.Add(source.ReadInt32());
 				} while(source.TryReadFieldHeader(fieldNumber));
 } else {
 	// Packed form: the sub-item bounds the block, and values are read until its length is used up;
 	// an empty block adds nothing but still leaves a non-null list on the member.
 	SubItemToken tok0 = ProtoReader.StartSubItem(source);
 	while(ProtoReader.HasSubValue(WireType.Variant, source)) {
-		list4.Add(unchecked((int)source.ReadInt32()));
+		list4.Add(source.ReadInt32());
 	}
 	ProtoReader.EndSubItem(tok0, source);
 			}
@@ -242,12 +241,12 @@ public sealed partial class sanguoSerializer : TypeModel {
 			if(source.WireType != WireType.String) {
 				int fieldNumber = source.FieldNumber;
 				do {
-					list7.Add(unchecked((int)source.ReadInt32()));
+					list7.Add(source.ReadInt32());
 				} while(source.TryReadFieldHeader(fieldNumber));
 } else {
 	SubItemToken tok0 = ProtoReader.StartSubItem(source);
 	while(ProtoReader.HasSubValue(WireType.Variant, source)) {
-		list7.Add(unchecked((int)source.ReadInt32()));
+		list7.Add(source.ReadInt32());
 	}
 	ProtoReader.EndSubItem(tok0, source);
 			}
@@ -268,12 +267,12 @@ public sealed partial class sanguoSerializer : TypeModel {
 			if(source.WireType != WireType.String) {
 				int fieldNumber = source.FieldNumber;
 				do {
-					list8.Add(unchecked((int)source.ReadInt32()));
+					list8.Add(source.ReadInt32());
 				} while(source.TryReadFieldHeader(fieldNumber));
 } else {
 	SubItemToken tok0 = ProtoReader.StartSubItem(source);
 	while(ProtoReader.HasSubValue(WireType.Variant, source)) {
-		list8.Add(unchecked((int)source.ReadInt32()));
+		list8.Add(source.ReadInt32());
 	}
 	ProtoReader.EndSubItem(tok0, source);
 			}
@@ -374,7 +373,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 					instance = new DetailBattleInfoNew();
 					ProtoReader.NoteObject(instance, source);
 				}
-	instance.attack_equimp_dmg = unchecked((int)source.ReadInt32());
+	instance.attack_equimp_dmg = source.ReadInt32();
 				break;
 			}
 			case 2: {
@@ -382,7 +381,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 					instance = new DetailBattleInfoNew();
 					ProtoReader.NoteObject(instance, source);
 				}
-	instance.defend_equimp_dmg = unchecked((int)source.ReadInt32());
+	instance.defend_equimp_dmg = source.ReadInt32();
 				break;
 			}
 			case 3: {
@@ -390,7 +389,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 					instance = new DetailBattleInfoNew();
 					ProtoReader.NoteObject(instance, source);
 				}
-	instance.attack_gong_dmg = unchecked((int)source.ReadInt32());
+	instance.attack_gong_dmg = source.ReadInt32();
 				break;
 			}
 			case 4: {
@@ -398,7 +397,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 					instance = new DetailBattleInfoNew();
 					ProtoReader.NoteObject(instance, source);
 				}
-	instance.defend_gong_dmg = unchecked((int)source.ReadInt32());
+	instance.defend_gong_dmg = source.ReadInt32();
 				break;
 			}
 			case 5: {
@@ -415,12 +414,12 @@ public sealed partial class sanguoSerializer : TypeModel {
 			if(source.WireType != WireType.String) {
 				int fieldNumber = source.FieldNumber;
 				do {
-					list0.Add(unchecked((int)source.ReadInt32()));
+					list0.Add(source.ReadInt32());
 				} while(source.TryReadFieldHeader(fieldNumber));
 } else {
 	SubItemToken tok0 = ProtoReader.StartSubItem(source);
 	while(ProtoReader.HasSubValue(WireType.Variant, source)) {
-		list0.Add(unchecked((int)source.ReadInt32()));
+		list0.Add(source.ReadInt32());
 	}
 	ProtoReader.EndSubItem(tok0, source);
 			}
@@ -443,12 +442,12 @@ public sealed partial class sanguoSerializer : TypeModel {
 			if(source.WireType != WireType.String) {
 				int fieldNumber = source.FieldNumber;
 				do {
-					list1.Add(unchecked((int)source.ReadInt32()));
+					list1.Add(source.ReadInt32());
 				} while(source.TryReadFieldHeader(fieldNumber));
 } else {
 	SubItemToken tok0 = ProtoReader.StartSubItem(source);
 	while(ProtoReader.HasSubValue(WireType.Variant, source)) {
-		list1.Add(unchecked((int)source.ReadInt32()));
+		list1.Add(source.ReadInt32());
 	}
 	ProtoReader.EndSubItem(tok0, source);
 			}
@@ -469,12 +468,12 @@ public sealed partial class sanguoSerializer : TypeModel {
 			if(source.WireType != WireType.String) {
 				int fieldNumber = source.FieldNumber;
 				do {
-					list2.Add(unchecked((int)source.ReadInt32()));
+					list2.Add(source.ReadInt32());
 				} while(source.TryReadFieldHeader(fieldNumber));
 } else {
 	SubItemToken tok0 = ProtoReader.StartSubItem(source);
 	while(ProtoReader.HasSubValue(WireType.Variant, source)) {
-		list2.Add(unchecked((int)source.ReadInt32()));
+		list2.Add(source.ReadInt32());
 	}
 	ProtoReader.EndSubItem(tok0, source);
 			}
@@ -495,12 +494,12 @@ public sealed partial class sanguoSerializer : TypeModel {
 			if(source.WireType != WireType.String) {
 				int fieldNumber = source.FieldNumber;
 				do {
-					list3.Add(unchecked((int)source.ReadInt32()));
+					list3.Add(source.ReadInt32());
 				} while(source.TryReadFieldHeader(fieldNumber));
 } else {
 	SubItemToken tok0 = ProtoReader.StartSubItem(source);
 	while(ProtoReader.HasSubValue(WireType.Variant, source)) {
-		list3.Add(unchecked((int)source.ReadInt32()));
+		list3.Add(source.ReadInt32());
 	}
 	ProtoReader.EndSubItem(tok0, source);
 			}

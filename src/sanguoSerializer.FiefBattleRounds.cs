@@ -300,7 +300,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel {
     // apart after a round trip.
     if(x2 != null)
     {
-      foreach(var item in (System.Collections.Generic.List<pp2.FiefBattleOneDmg>)x2)
+      foreach(var item in x2)
       {
         // Each element gets its own length-delimited field 2. StartSubItem and EndSubItem frame it
         // with its length, so they must stay paired around the nested Write.
@@ -443,7 +443,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel {
     var x7 = instance.arr_defend_career;
     if(x7 != null)
     {
-      foreach(var item in (System.Collections.Generic.List<pp2.ClientCardInfo>)x7)
+      foreach(var item in x7)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, wireType = global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -456,7 +456,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel {
     {
       // Integer lists are written unpacked, with a header before every element. For example, [5,
       // 7] produces two field-2 varints rather than one packed block.
-      foreach(var item in (System.Collections.Generic.List<int>)x8)
+      foreach(var item in x8)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, wireType = global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(item, dest);
@@ -465,7 +465,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel {
     var x9 = instance.arr_defend_top;
     if(x9 != null)
     {
-      foreach(var item in (System.Collections.Generic.List<pp2.ClientCardInfo>)x9)
+      foreach(var item in x9)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, wireType = global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -502,7 +502,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel {
     if(x14 != null)
     {
       // Rounds are written in list order, and a reader appends them in the same order.
-      foreach(var item in (System.Collections.Generic.List<pp2.FiefBattleOneRoundMsg>)x14)
+      foreach(var item in x14)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, wireType = global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -527,7 +527,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel {
     // must be kept consistent with the reader's interpretation.
     if(x17 != null)
     {
-      foreach(var item in (System.Collections.Generic.List<int>)x17)
+      foreach(var item in x17)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, wireType = global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(item, dest);
@@ -536,7 +536,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel {
     var x18 = instance.defend_raw_bing;
     if(x18 != null)
     {
-      foreach(var item in (System.Collections.Generic.List<int>)x18)
+      foreach(var item in x18)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, wireType = global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(item, dest);
@@ -545,7 +545,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel {
     var x19 = instance.attack_left_bing;
     if(x19 != null)
     {
-      foreach(var item in (System.Collections.Generic.List<int>)x19)
+      foreach(var item in x19)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, wireType = global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(item, dest);
@@ -554,7 +554,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel {
     var x20 = instance.defend_left_bing;
     if(x20 != null)
     {
-      foreach(var item in (System.Collections.Generic.List<int>)x20)
+      foreach(var item in x20)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, wireType = global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(item, dest);

@@ -9,7 +9,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			switch(num) {
-			case (int)(1): {
+			case 1: {
 				// The object is created lazily on the first field seen and registered with the
 				// reader through NoteObject, so reference tracking sees it before any nested
 				// reads.
@@ -19,32 +19,32 @@ public sealed partial class sanguoSerializer : TypeModel {
 				obj.msg_guid = reader.ReadInt64();
 				break;
 			}
-			case (int)(2): {
+			case 2: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefResourcePointGain(), reader);
 				obj.type = reader.ReadInt32();
 				break;
 			}
-			case (int)(3): {
+			case 3: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefResourcePointGain(), reader);
 				obj.time = reader.ReadInt32();
 				break;
 			}
-			case (int)(4): {
+			case 4: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefResourcePointGain(), reader);
 				obj.map_id = reader.ReadInt32();
 				break;
 			}
-			case (int)(5): {
+			case 5: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefResourcePointGain(), reader);
 				obj.pos_x = reader.ReadInt32();
 				break;
 			}
-			case (int)(6): {
+			case 6: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefResourcePointGain(), reader);
 				obj.pos_y = reader.ReadInt32();
 				break;
 			}
-			case (int)(7): {
+			case 7: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefResourcePointGain(), reader);
 				var oldVal16 = obj.get_res;
 				// An existing list is reused and appended to, so reading into a pre-filled object
@@ -285,59 +285,59 @@ public sealed partial class sanguoSerializer : TypeModel {
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			switch(num) {
-			case (int)(1): {
+			case 1: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.msg_guid = reader.ReadInt32();
 				break;
 			}
-			case (int)(2): {
+			case 2: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.fief_owner_id = reader.ReadInt32();
 				break;
 			}
-			case (int)(3): {
+			case 3: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.fief_owner_level = reader.ReadInt32();
 				break;
 			}
-			case (int)(4): {
+			case 4: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				var newVal10 = reader.ReadString();
 				// A null result leaves the current name in place instead of clearing it.
 				if(newVal10 != null) obj.fief_owner_name = newVal10;
 				break;
 			}
-			case (int)(5): {
+			case 5: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.fief_map_id = reader.ReadInt32();
 				break;
 			}
-			case (int)(6): {
+			case 6: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.fief_pos_x = reader.ReadInt32();
 				break;
 			}
-			case (int)(7): {
+			case 7: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.fief_pos_y = reader.ReadInt32();
 				break;
 			}
-			case (int)(8): {
+			case 8: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.fief_spy_time = reader.ReadInt32();
 				break;
 			}
-			case (int)(9): {
+			case 9: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.equipment_type = reader.ReadInt32();
 				break;
 			}
-			case (int)(10): {
+			case 10: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.equipment_level = reader.ReadInt32();
 				break;
 			}
-			case (int)(11): {
+			case 11: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				var oldVal22 = obj.arr_career;
 				// Both card lists share the element type but keep separate field numbers (11 and
@@ -353,7 +353,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 				if(newVal22 != oldVal22) obj.arr_career = newVal22;
 				break;
 			}
-			case (int)(12): {
+			case 12: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				var oldVal23 = obj.arr_top;
 				var newVal23 = oldVal23 ?? new List<global::pp2.ClientCardInfo>();
@@ -367,7 +367,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 				if(newVal23 != oldVal23) obj.arr_top = newVal23;
 				break;
 			}
-			case (int)(13): {
+			case 13: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				var oldVal24 = obj.arr_soldier_count;
 				var newVal24 = oldVal24 ?? new List<System.Int32>();
@@ -390,42 +390,42 @@ public sealed partial class sanguoSerializer : TypeModel {
 				if(newVal24 != oldVal24) obj.arr_soldier_count = newVal24;
 				break;
 			}
-			case (int)(14): {
+			case 14: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.fief_wood = reader.ReadInt32();
 				break;
 			}
-			case (int)(15): {
+			case 15: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.fief_food = reader.ReadInt32();
 				break;
 			}
-			case (int)(16): {
+			case 16: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.fief_ore = reader.ReadInt32();
 				break;
 			}
-			case (int)(17): {
+			case 17: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.fief_fur = reader.ReadInt32();
 				break;
 			}
-			case (int)(18): {
+			case 18: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.tiejiangpu_weight = reader.ReadInt32();
 				break;
 			}
-			case (int)(19): {
+			case 19: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.zhipisuo_weight = reader.ReadInt32();
 				break;
 			}
-			case (int)(20): {
+			case 20: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.char_type = reader.ReadInt32();
 				break;
 			}
-			case (int)(21): {
+			case 21: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				var oldVal34 = obj.arr_troop_count;
 				var newVal34 = oldVal34 ?? new List<System.Int32>();
@@ -445,22 +445,22 @@ public sealed partial class sanguoSerializer : TypeModel {
 				if(newVal34 != oldVal34) obj.arr_troop_count = newVal34;
 				break;
 			}
-			case (int)(22): {
+			case 22: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.target_type = reader.ReadInt32();
 				break;
 			}
-			case (int)(23): {
+			case 23: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.self_map_id = reader.ReadInt32();
 				break;
 			}
-			case (int)(24): {
+			case 24: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.self_pos_x = reader.ReadInt32();
 				break;
 			}
-			case (int)(25): {
+			case 25: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfo(), reader);
 				obj.self_pos_y = reader.ReadInt32();
 				break;
@@ -499,7 +499,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			switch(num) {
-			case (int)(1): {
+			case 1: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.FiefSpyInfoList(), reader);
 				var oldVal3 = obj.msg_list;
 				var newVal3 = oldVal3 ?? new List<global::pp2.FiefSpyInfo>();
@@ -566,24 +566,24 @@ public sealed partial class sanguoSerializer : TypeModel {
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			switch(num) {
-			case (int)(1): {
+			case 1: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.CSTeamBuzhenMove(), reader);
 				obj.team_id = reader.ReadInt32();
 				break;
 			}
-			case (int)(2): {
+			case 2: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.CSTeamBuzhenMove(), reader);
 				obj.warrior_id = reader.ReadInt32();
 				break;
 			}
-			case (int)(3): {
+			case 3: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.CSTeamBuzhenMove(), reader);
 				// Any float value is accepted as read, including NaN or infinities; no range check
 				// is made here.
 				obj.posx = reader.ReadSingle();
 				break;
 			}
-			case (int)(4): {
+			case 4: {
 				if (obj == null) ProtoReader.NoteObject(obj = new global::pp2.CSTeamBuzhenMove(), reader);
 				obj.posy = reader.ReadSingle();
 				break;

@@ -64,7 +64,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 			// Each entry costs a one-byte tag plus the varint. A negative id is sign-extended to
 			// 10 bytes: -1 takes 10 bytes, while 300 takes 2.
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)l, dest);
+			ProtoWriter.WriteInt32(l, dest);
 		}}
 	}
 	private static global::pp2.SCViewPlayerRemoveList Read(global::pp2.SCViewPlayerRemoveList instance, ProtoReader source) {
@@ -122,23 +122,23 @@ public sealed partial class sanguoSerializer : TypeModel {
 	/// </summary>
 	private static void Write(global::pp2.RemotePlayerInfo instance, ProtoWriter dest) {
 		if((object)instance.GetType() != (object)typeof(global::pp2.RemotePlayerInfo)) ThrowUnexpectedSubtype(typeof(global::pp2.RemotePlayerInfo), instance.GetType());
-		{ int val = (int)instance.playerid;
+		{ int val = instance.playerid;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
-		{ int val = (int)instance.zhanLevel;
+		{ int val = instance.zhanLevel;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
-		{ int val = (int)instance.avatarid;
+		{ int val = instance.avatarid;
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
 		// A null name is left out, and the reader then keeps whatever the object already holds. An
 		// empty string is written and reads back as empty.
 		if(instance.playername!=null) { string val = instance.playername;
 			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-			ProtoWriter.WriteString((string)val, dest);
+			ProtoWriter.WriteString(val, dest);
 		}
 	}
 	private static global::pp2.RemotePlayerInfo Read(global::pp2.RemotePlayerInfo instance, ProtoReader source) {
@@ -184,25 +184,25 @@ public sealed partial class sanguoSerializer : TypeModel {
 	/// </summary>
 	private static void Write(global::pp2.SCRemotePlayerDetailedInfo instance, ProtoWriter dest) {
 		if((object)instance.GetType() != (object)typeof(global::pp2.SCRemotePlayerDetailedInfo)) ThrowUnexpectedSubtype(typeof(global::pp2.SCRemotePlayerDetailedInfo), instance.GetType());
-		{ int val = (int)instance.iRemotePlayerID;
+		{ int val = instance.iRemotePlayerID;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
 		if(instance.strRemotePlayerName!=null) { string val = instance.strRemotePlayerName;
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			ProtoWriter.WriteString((string)val, dest);
+			ProtoWriter.WriteString(val, dest);
 		}
-		{ int val = (int)instance.iZhanValue;
+		{ int val = instance.iZhanValue;
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
-		{ int val = (int)instance.iZhanLvl;
+		{ int val = instance.iZhanLvl;
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
-		{ int val = (int)instance.iArenaLvl;
+		{ int val = instance.iArenaLvl;
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
 		// Each card is a separate length-delimited field-10 entry with tag (10 << 3) | 2 = 82.
 		// StartSubItem and EndSubItem bracket it so the length prefix covers exactly that card's
@@ -210,14 +210,14 @@ public sealed partial class sanguoSerializer : TypeModel {
 		if(instance.kTroopInfo!=null) { List<global::pp2.OneCard> list = instance.kTroopInfo; for(int i = 0; i < list.Count; i++) { global::pp2.OneCard l = list[i];
 			ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
 			SubItemToken token = ProtoWriter.StartSubItem((object)l, dest);
-			Write((global::pp2.OneCard)l, dest);
+			Write(l, dest);
 			ProtoWriter.EndSubItem(token, dest);
 		}}
 		// A zero value is not written. On reading, the member then keeps the object's existing
 		// value.
-		if(instance.challengeDisable != 0) { int val = (int)instance.challengeDisable;
+		if(instance.challengeDisable != 0) { int val = instance.challengeDisable;
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
 	}
 	private static global::pp2.SCRemotePlayerDetailedInfo Read(global::pp2.SCRemotePlayerDetailedInfo instance, ProtoReader source) {
@@ -295,40 +295,40 @@ public sealed partial class sanguoSerializer : TypeModel {
 	/// </summary>
 	private static void Write(global::pp2.SCViewObject instance, ProtoWriter dest) {
 		if((object)instance.GetType() != (object)typeof(global::pp2.SCViewObject)) ThrowUnexpectedSubtype(typeof(global::pp2.SCViewObject), instance.GetType());
-		if(instance.gameObjectType != 0) { int val = (int)instance.gameObjectType;
+		if(instance.gameObjectType != 0) { int val = instance.gameObjectType;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
-		if(instance.objectGUID != 0) { int val = (int)instance.objectGUID;
+		if(instance.objectGUID != 0) { int val = instance.objectGUID;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
 		// The comparison with 0f also treats -0f as zero, so negative zero is not sent. NaN
 		// compares unequal and is sent. Each float written costs 5 bytes: a one-byte tag and four
 		// fixed bytes.
-		if(instance.posX != 0f) { float val = (float)instance.posX;
+		if(instance.posX != 0f) { float val = instance.posX;
 			ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle((float)val, dest);
 		}
-		if(instance.posY != 0f) { float val = (float)instance.posY;
+		if(instance.posY != 0f) { float val = instance.posY;
 			ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle((float)val, dest);
 		}
-		if(instance.posZ != 0f) { float val = (float)instance.posZ;
+		if(instance.posZ != 0f) { float val = instance.posZ;
 			ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle((float)val, dest);
 		}
 		if(instance.playerName!=null) { string val = instance.playerName;
 			ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-			ProtoWriter.WriteString((string)val, dest);
+			ProtoWriter.WriteString(val, dest);
 		}
-		if(instance.avatarid != 0) { int val = (int)instance.avatarid;
+		if(instance.avatarid != 0) { int val = instance.avatarid;
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
-		if(instance.npcID != 0) { int val = (int)instance.npcID;
+		if(instance.npcID != 0) { int val = instance.npcID;
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
 	}
 	/// <summary>
@@ -398,7 +398,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		if(instance.viewList!=null) { List<global::pp2.SCViewObject> list = instance.viewList; for(int i = 0; i < list.Count; i++) { global::pp2.SCViewObject l = list[i];
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 			SubItemToken token = ProtoWriter.StartSubItem((object)l, dest);
-			Write((global::pp2.SCViewObject)l, dest);
+			Write(l, dest);
 			ProtoWriter.EndSubItem(token, dest);
 		}}
 	}
@@ -442,7 +442,7 @@ public sealed partial class sanguoSerializer : TypeModel {
 		if(instance.changedlist!=null) { List<global::pp2.RemotePlayerInfo> list = instance.changedlist; for(int i = 0; i < list.Count; i++) { global::pp2.RemotePlayerInfo l = list[i];
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 			SubItemToken token = ProtoWriter.StartSubItem((object)l, dest);
-			Write((global::pp2.RemotePlayerInfo)l, dest);
+			Write(l, dest);
 			ProtoWriter.EndSubItem(token, dest);
 		}}
 	}
@@ -484,25 +484,25 @@ public sealed partial class sanguoSerializer : TypeModel {
 	/// </summary>
 	private static void Write(global::pp2.CSMove instance, ProtoWriter dest) {
 		if((object)instance.GetType() != (object)typeof(global::pp2.CSMove)) ThrowUnexpectedSubtype(typeof(global::pp2.CSMove), instance.GetType());
-		{ float val = (float)instance.posx;
+		{ float val = instance.posx;
 			ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle((float)val, dest);
 		}
-		{ float val = (float)instance.posz;
+		{ float val = instance.posz;
 			ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle((float)val, dest);
 		}
-		{ float val = (float)instance.destposx;
+		{ float val = instance.destposx;
 			ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle((float)val, dest);
 		}
-		{ float val = (float)instance.destposz;
+		{ float val = instance.destposz;
 			ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle((float)val, dest);
 		}
-		{ int val = (int)instance.mapid;
+		{ int val = instance.mapid;
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
 	}
 	private static global::pp2.CSMove Read(global::pp2.CSMove instance, ProtoReader source) {
@@ -552,26 +552,26 @@ public sealed partial class sanguoSerializer : TypeModel {
 	/// </summary>
 	private static void Write(global::pp2.CSBattle instance, ProtoWriter dest) {
 		if((object)instance.GetType() != (object)typeof(global::pp2.CSBattle)) ThrowUnexpectedSubtype(typeof(global::pp2.CSBattle), instance.GetType());
-		{ int val = (int)instance.battleType;
+		{ int val = instance.battleType;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
 		// entryNpcID, battleNpcID, questID and entryNpcGUID share the same zero-means-absent rule.
-		if(instance.entryNpcID != 0) { int val = (int)instance.entryNpcID;
+		if(instance.entryNpcID != 0) { int val = instance.entryNpcID;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
-		if(instance.battleNpcID != 0) { int val = (int)instance.battleNpcID;
+		if(instance.battleNpcID != 0) { int val = instance.battleNpcID;
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
-		if(instance.questID != 0) { int val = (int)instance.questID;
+		if(instance.questID != 0) { int val = instance.questID;
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
-		if(instance.entryNpcGUID != 0) { int val = (int)instance.entryNpcGUID;
+		if(instance.entryNpcGUID != 0) { int val = instance.entryNpcGUID;
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
 	}
 	private static global::pp2.CSBattle Read(global::pp2.CSBattle instance, ProtoReader source) {
@@ -640,19 +640,19 @@ public sealed partial class sanguoSerializer : TypeModel {
 	}
 	private static void Write(global::pp2.SCDataCards instance, ProtoWriter dest) {
 		if((object)instance.GetType() != (object)typeof(global::pp2.SCDataCards)) ThrowUnexpectedSubtype(typeof(global::pp2.SCDataCards), instance.GetType());
-		if(instance.capacity != 0) { int val = (int)instance.capacity;
+		if(instance.capacity != 0) { int val = instance.capacity;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)val, dest);
+			ProtoWriter.WriteInt32(val, dest);
 		}
 		if(instance.cards!=null) { List<global::pp2.OneCard> list = instance.cards; for(int i = 0; i < list.Count; i++) { global::pp2.OneCard l = list[i];
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			SubItemToken token = ProtoWriter.StartSubItem((object)l, dest);
-			Write((global::pp2.OneCard)l, dest);
+			Write(l, dest);
 			ProtoWriter.EndSubItem(token, dest);
 		}}
 		if(instance.collect_flags!=null) { List<uint> list = instance.collect_flags; for(int i = 0; i < list.Count; i++) { uint l = list[i];
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteUInt32((uint)l, dest);
+			ProtoWriter.WriteUInt32(l, dest);
 		}}
 	}
 }
