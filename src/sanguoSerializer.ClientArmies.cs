@@ -274,8 +274,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     // The object is created lazily on whichever field arrives first. Every case
                     // repeats this check because fields may come in any order.
-                    bool flag3 = obj == null;
-                    if (flag3)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo = new global::pp2.ClientArmyInfo();
                         // The new object is registered with the reader before any field is
@@ -284,299 +283,246 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo, source);
                         obj = clientArmyInfo;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo2 = obj;
                     // Repeated scalar fields overwrite each other, so the last value on the wire
                     // wins.
-                    clientArmyInfo2.nID = source.ReadInt32();
+                    obj.nID = source.ReadInt32();
                     break;
                 case 2:
-                    bool flag4 = obj == null;
-                    if (flag4)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo3 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo3, source);
                         obj = clientArmyInfo3;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo4 = obj;
-                    clientArmyInfo4.nOwnerID = source.ReadInt32();
+                    obj.nOwnerID = source.ReadInt32();
                     break;
                 case 3:
-                    bool flag5 = obj == null;
-                    if (flag5)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo5 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo5, source);
                         obj = clientArmyInfo5;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo6 = obj;
-                    clientArmyInfo6.nState = source.ReadInt32();
+                    obj.nState = source.ReadInt32();
                     break;
                 case 4:
-                    bool flag6 = obj == null;
-                    if (flag6)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo7 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo7, source);
                         obj = clientArmyInfo7;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo8 = obj;
-                    clientArmyInfo8.nMapID = source.ReadInt32();
+                    obj.nMapID = source.ReadInt32();
                     break;
                 case 5:
-                    bool flag7 = obj == null;
-                    if (flag7)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo9 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo9, source);
                         obj = clientArmyInfo9;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo10 = obj;
                     // The float is read as 4 little-endian bytes, matching the Fixed32 header used
                     // by the writer.
-                    clientArmyInfo10.nPosX = source.ReadSingle();
+                    obj.nPosX = source.ReadSingle();
                     break;
                 case 6:
-                    bool flag8 = obj == null;
-                    if (flag8)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo11 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo11, source);
                         obj = clientArmyInfo11;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo12 = obj;
-                    clientArmyInfo12.nPosy = source.ReadSingle();
+                    obj.nPosy = source.ReadSingle();
                     break;
                 case 7:
-                    bool flag9 = obj == null;
-                    if (flag9)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo13 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo13, source);
                         obj = clientArmyInfo13;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo14 = obj;
-                    clientArmyInfo14.nTargetMapID = source.ReadInt32();
+                    obj.nTargetMapID = source.ReadInt32();
                     break;
                 case 8:
-                    bool flag10 = obj == null;
-                    if (flag10)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo15 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo15, source);
                         obj = clientArmyInfo15;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo16 = obj;
-                    clientArmyInfo16.nTargetPosX = source.ReadSingle();
+                    obj.nTargetPosX = source.ReadSingle();
                     break;
                 case 9:
-                    bool flag11 = obj == null;
-                    if (flag11)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo17 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo17, source);
                         obj = clientArmyInfo17;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo18 = obj;
-                    clientArmyInfo18.nTargetPosy = source.ReadSingle();
+                    obj.nTargetPosy = source.ReadSingle();
                     break;
                 case 10:
-                    bool flag12 = obj == null;
-                    if (flag12)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo19 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo19, source);
                         obj = clientArmyInfo19;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo20 = obj;
-                    clientArmyInfo20.nParamJianjun = source.ReadInt32();
+                    obj.nParamJianjun = source.ReadInt32();
                     break;
                 case 11:
-                    bool flag13 = obj == null;
-                    if (flag13)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo21 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo21, source);
                         obj = clientArmyInfo21;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo22 = obj;
-                    clientArmyInfo22.nParamJunJijiu = source.ReadInt32();
+                    obj.nParamJunJijiu = source.ReadInt32();
                     break;
                 case 12:
-                    bool flag14 = obj == null;
-                    if (flag14)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo23 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo23, source);
                         obj = clientArmyInfo23;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo24 = obj;
-                    clientArmyInfo24.nParamXianfeng = source.ReadInt32();
+                    obj.nParamXianfeng = source.ReadInt32();
                     break;
                 case 13:
-                    bool flag15 = obj == null;
-                    if (flag15)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo25 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo25, source);
                         obj = clientArmyInfo25;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo26 = obj;
-                    clientArmyInfo26.nZhanliQiang = source.ReadInt32();
+                    obj.nZhanliQiang = source.ReadInt32();
                     break;
                 case 14:
-                    bool flag16 = obj == null;
-                    if (flag16)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo27 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo27, source);
                         obj = clientArmyInfo27;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo28 = obj;
-                    clientArmyInfo28.nMoulueQiang = source.ReadInt32();
+                    obj.nMoulueQiang = source.ReadInt32();
                     break;
                 case 15:
-                    bool flag17 = obj == null;
-                    if (flag17)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo29 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo29, source);
                         obj = clientArmyInfo29;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo30 = obj;
-                    clientArmyInfo30.nTongbingQiang = source.ReadInt32();
+                    obj.nTongbingQiang = source.ReadInt32();
                     break;
                 case 16:
-                    bool flag18 = obj == null;
-                    if (flag18)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo31 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo31, source);
                         obj = clientArmyInfo31;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo32 = obj;
-                    clientArmyInfo32.nZhanliQi = source.ReadInt32();
+                    obj.nZhanliQi = source.ReadInt32();
                     break;
                 case 17:
-                    bool flag19 = obj == null;
-                    if (flag19)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo33 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo33, source);
                         obj = clientArmyInfo33;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo34 = obj;
-                    clientArmyInfo34.nMoulueQi = source.ReadInt32();
+                    obj.nMoulueQi = source.ReadInt32();
                     break;
                 case 18:
-                    bool flag20 = obj == null;
-                    if (flag20)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo35 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo35, source);
                         obj = clientArmyInfo35;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo36 = obj;
-                    clientArmyInfo36.nTongbingQi = source.ReadInt32();
+                    obj.nTongbingQi = source.ReadInt32();
                     break;
                 case 19:
-                    bool flag21 = obj == null;
-                    if (flag21)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo37 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo37, source);
                         obj = clientArmyInfo37;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo38 = obj;
-                    clientArmyInfo38.nZhanliGong = source.ReadInt32();
+                    obj.nZhanliGong = source.ReadInt32();
                     break;
                 case 20:
-                    bool flag22 = obj == null;
-                    if (flag22)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo39 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo39, source);
                         obj = clientArmyInfo39;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo40 = obj;
-                    clientArmyInfo40.nMoulueGong = source.ReadInt32();
+                    obj.nMoulueGong = source.ReadInt32();
                     break;
                 case 21:
-                    bool flag23 = obj == null;
-                    if (flag23)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo41 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo41, source);
                         obj = clientArmyInfo41;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo42 = obj;
-                    clientArmyInfo42.nTongbingGong = source.ReadInt32();
+                    obj.nTongbingGong = source.ReadInt32();
                     break;
                 case 22:
-                    bool flag24 = obj == null;
-                    if (flag24)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo43 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo43, source);
                         obj = clientArmyInfo43;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo44 = obj;
-                    clientArmyInfo44.nParamLoadValue = source.ReadInt32();
+                    obj.nParamLoadValue = source.ReadInt32();
                     break;
                 case 23:
-                    bool flag25 = obj == null;
-                    if (flag25)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo45 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo45, source);
                         obj = clientArmyInfo45;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo46 = obj;
-                    clientArmyInfo46.fParamSpeedValue = source.ReadSingle();
+                    obj.fParamSpeedValue = source.ReadSingle();
                     break;
                 case 24:
-                    bool flag26 = obj == null;
-                    if (flag26)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo47 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo47, source);
                         obj = clientArmyInfo47;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo48 = obj;
-                    clientArmyInfo48.nSNumQiang = source.ReadInt32();
+                    obj.nSNumQiang = source.ReadInt32();
                     break;
                 case 25:
-                    bool flag27 = obj == null;
-                    if (flag27)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo49 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo49, source);
                         obj = clientArmyInfo49;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo50 = obj;
-                    clientArmyInfo50.nSNumQi = source.ReadInt32();
+                    obj.nSNumQi = source.ReadInt32();
                     break;
                 case 26:
-                    bool flag28 = obj == null;
-                    if (flag28)
+                    if (obj == null)
                     {
                         global::pp2.ClientArmyInfo clientArmyInfo51 = new global::pp2.ClientArmyInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo51, source);
                         obj = clientArmyInfo51;
                     }
-                    global::pp2.ClientArmyInfo clientArmyInfo52 = obj;
-                    clientArmyInfo52.nSNumGong = source.ReadInt32();
+                    obj.nSNumGong = source.ReadInt32();
                     break;
                 case 27:
                     {
-                        bool flag29 = obj == null;
-                        if (flag29)
+                        if (obj == null)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo53 = new global::pp2.ClientArmyInfo();
                             global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo53, source);
                             obj = clientArmyInfo53;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo54 = obj;
-                        List<global::pp2.ClientCardInfo> list = clientArmyInfo54.arrCardInfo;
+                        List<global::pp2.ClientCardInfo> list = obj.arrCardInfo;
                         List<global::pp2.ClientCardInfo> originalList = list;
                         // Reading into an existing object merges: cards already in the list stay
                         // and the decoded ones follow them. Example: a list holding 2 cards plus 3
@@ -608,21 +554,19 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                         bool flag32 = newList != null;
                         if (flag32)
                         {
-                            clientArmyInfo54.arrCardInfo = newList;
+                            obj.arrCardInfo = newList;
                         }
                         break;
                     }
                 case 28:
                     {
-                        bool flag33 = obj == null;
-                        if (flag33)
+                        if (obj == null)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo55 = new global::pp2.ClientArmyInfo();
                             global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo55, source);
                             obj = clientArmyInfo55;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo56 = obj;
-                        global::pp2.ClientCardInfo clientCardInfo = clientArmyInfo56.cardInfoXianfeng;
+                        global::pp2.ClientCardInfo clientCardInfo = obj.cardInfoXianfeng;
                         global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // The existing card, if any, is passed in, so fields present on the wire
                         // overwrite it and absent fields keep their current values. The result is
@@ -633,140 +577,124 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                         bool flag34 = clientCardInfo2 != null;
                         if (flag34)
                         {
-                            clientArmyInfo56.cardInfoXianfeng = clientCardInfo2;
+                            obj.cardInfoXianfeng = clientCardInfo2;
                         }
                         break;
                     }
                 case 29:
                     {
-                        bool flag35 = obj == null;
-                        if (flag35)
+                        if (obj == null)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo57 = new global::pp2.ClientArmyInfo();
                             global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo57, source);
                             obj = clientArmyInfo57;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo58 = obj;
-                        global::pp2.ClientCardInfo clientCardInfo3 = clientArmyInfo58.cardInfoJianjun;
+                        global::pp2.ClientCardInfo clientCardInfo3 = obj.cardInfoJianjun;
                         global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         global::pp2.ClientCardInfo clientCardInfo4 = sanguoSerializer.Read(clientCardInfo3, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
                         bool flag36 = clientCardInfo4 != null;
                         if (flag36)
                         {
-                            clientArmyInfo58.cardInfoJianjun = clientCardInfo4;
+                            obj.cardInfoJianjun = clientCardInfo4;
                         }
                         break;
                     }
                 case 30:
                     {
-                        bool flag37 = obj == null;
-                        if (flag37)
+                        if (obj == null)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo59 = new global::pp2.ClientArmyInfo();
                             global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo59, source);
                             obj = clientArmyInfo59;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo60 = obj;
-                        global::pp2.ClientCardInfo clientCardInfo5 = clientArmyInfo60.cardInfoJunjijiu;
+                        global::pp2.ClientCardInfo clientCardInfo5 = obj.cardInfoJunjijiu;
                         global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         global::pp2.ClientCardInfo clientCardInfo6 = sanguoSerializer.Read(clientCardInfo5, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
                         bool flag38 = clientCardInfo6 != null;
                         if (flag38)
                         {
-                            clientArmyInfo60.cardInfoJunjijiu = clientCardInfo6;
+                            obj.cardInfoJunjijiu = clientCardInfo6;
                         }
                         break;
                     }
                 case 31:
                     {
-                        bool flag39 = obj == null;
-                        if (flag39)
+                        if (obj == null)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo61 = new global::pp2.ClientArmyInfo();
                             global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo61, source);
                             obj = clientArmyInfo61;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo62 = obj;
                         // A string field that is present always replaces the current name. A field
                         // that is absent keeps the old one.
                         string text = source.ReadString();
                         bool flag40 = text != null;
                         if (flag40)
                         {
-                            clientArmyInfo62.name = text;
+                            obj.name = text;
                         }
                         break;
                     }
                 case 32:
                     {
-                        bool flag41 = obj == null;
-                        if (flag41)
+                        if (obj == null)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo63 = new global::pp2.ClientArmyInfo();
                             global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo63, source);
                             obj = clientArmyInfo63;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo64 = obj;
                         string text2 = source.ReadString();
                         bool flag42 = text2 != null;
                         if (flag42)
                         {
-                            clientArmyInfo64.name_target = text2;
+                            obj.name_target = text2;
                         }
                         break;
                     }
                 case 33:
                     {
-                        bool flag43 = obj == null;
-                        if (flag43)
+                        if (obj == null)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo65 = new global::pp2.ClientArmyInfo();
                             global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo65, source);
                             obj = clientArmyInfo65;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo66 = obj;
-                        clientArmyInfo66.time_start = source.ReadInt32();
+                        obj.time_start = source.ReadInt32();
                         break;
                     }
                 case 34:
                     {
-                        bool flag44 = obj == null;
-                        if (flag44)
+                        if (obj == null)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo67 = new global::pp2.ClientArmyInfo();
                             global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo67, source);
                             obj = clientArmyInfo67;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo68 = obj;
-                        clientArmyInfo68.time_finish = source.ReadInt32();
+                        obj.time_finish = source.ReadInt32();
                         break;
                     }
                 case 35:
                     {
-                        bool flag45 = obj == null;
-                        if (flag45)
+                        if (obj == null)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo69 = new global::pp2.ClientArmyInfo();
                             global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo69, source);
                             obj = clientArmyInfo69;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo70 = obj;
-                        clientArmyInfo70.target_id = source.ReadInt32();
+                        obj.target_id = source.ReadInt32();
                         break;
                     }
                 case 36:
                     {
-                        bool flag46 = obj == null;
-                        if (flag46)
+                        if (obj == null)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo71 = new global::pp2.ClientArmyInfo();
                             global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo71, source);
                             obj = clientArmyInfo71;
                         }
-                        global::pp2.ClientArmyInfo clientArmyInfo72 = obj;
-                        clientArmyInfo72.unite_leader_pid = source.ReadInt32();
+                        obj.unite_leader_pid = source.ReadInt32();
                         break;
                     }
                 default:
@@ -774,8 +702,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                         // An unknown field still forces the object to exist, and then its payload
                         // is skipped. Newer senders can therefore add fields without breaking this
                         // reader.
-                        bool flag47 = obj == null;
-                        if (flag47)
+                        if (obj == null)
                         {
                             global::pp2.ClientArmyInfo clientArmyInfo73 = new global::pp2.ClientArmyInfo();
                             global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo73, source);
@@ -790,8 +717,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // An empty payload still yields a new, default-constructed army rather than null. Callers
         // therefore never receive null from this method.
-        bool flag48 = obj == null;
-        if (flag48)
+        if (obj == null)
         {
             global::pp2.ClientArmyInfo clientArmyInfo74 = new global::pp2.ClientArmyInfo();
             global::ProtoBuf.ProtoReader.NoteObject(clientArmyInfo74, source);
@@ -838,15 +764,13 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
             bool flag = num == 1;
             if (flag)
             {
-                bool flag2 = obj == null;
-                if (flag2)
+                if (obj == null)
                 {
                     global::pp2.ClientArmyList clientArmyList = new global::pp2.ClientArmyList();
                     global::ProtoBuf.ProtoReader.NoteObject(clientArmyList, source);
                     obj = clientArmyList;
                 }
-                global::pp2.ClientArmyList clientArmyList2 = obj;
-                List<global::pp2.ClientArmyInfo> list = clientArmyList2.arrCardInfo;
+                List<global::pp2.ClientArmyInfo> list = obj.arrCardInfo;
                 List<global::pp2.ClientArmyInfo> originalList = list;
                 // Existing armies in the list are kept, and decoded ones are appended after them.
                 bool flag3 = list == null;
@@ -872,13 +796,12 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
                 bool flag5 = newList != null;
                 if (flag5)
                 {
-                    clientArmyList2.arrCardInfo = newList;
+                    obj.arrCardInfo = newList;
                 }
             }
             else
             {
-                bool flag6 = obj == null;
-                if (flag6)
+                if (obj == null)
                 {
                     global::pp2.ClientArmyList clientArmyList3 = new global::pp2.ClientArmyList();
                     global::ProtoBuf.ProtoReader.NoteObject(clientArmyList3, source);
@@ -889,8 +812,7 @@ public sealed partial class sanguoSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         // An empty message still produces a new, empty list object, so the result is never null.
-        bool flag7 = obj == null;
-        if (flag7)
+        if (obj == null)
         {
             global::pp2.ClientArmyList clientArmyList4 = new global::pp2.ClientArmyList();
             global::ProtoBuf.ProtoReader.NoteObject(clientArmyList4, source);

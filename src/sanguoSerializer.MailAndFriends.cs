@@ -140,11 +140,10 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 													obj = new pp2.MailForm();
 													ProtoBuf.ProtoReader.NoteObject(obj, source);
 												}
-												pp2.MailForm mailForm = obj;
 												string text = source.ReadString();
 												if (text != null)
 												{
-													mailForm.scontent = text;
+													obj.scontent = text;
 												}
 											}
 										}
@@ -155,8 +154,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 												obj = new pp2.MailForm();
 												ProtoBuf.ProtoReader.NoteObject(obj, source);
 											}
-											pp2.MailForm mailForm2 = obj;
-											System.Collections.Generic.List<pp2.OneAttachment> list = mailForm2.attachments;
+											System.Collections.Generic.List<pp2.OneAttachment> list = obj.attachments;
 											System.Collections.Generic.List<pp2.OneAttachment> list2 = list;
 											if (list == null)
 											{
@@ -177,7 +175,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 											System.Collections.Generic.List<pp2.OneAttachment> list3 = (((object)list2 == list) ? null : list);
 											if (list3 != null)
 											{
-												mailForm2.attachments = list3;
+												obj.attachments = list3;
 											}
 										}
 									}
@@ -188,7 +186,6 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 											obj = new pp2.MailForm();
 											ProtoBuf.ProtoReader.NoteObject(obj, source);
 										}
-										pp2.MailForm mailForm3 = obj;
 										// AppendBytes joins the incoming bytes onto the current
 										// value. When an object that already has strFromName bytes
 										// is merged into, or when field 7 occurs twice, the result
@@ -196,7 +193,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 										byte[] array = ProtoBuf.ProtoReader.AppendBytes(obj.strFromName, source);
 										if (array != null)
 										{
-											mailForm3.strFromName = array;
+											obj.strFromName = array;
 										}
 									}
 								}
@@ -207,11 +204,10 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 										obj = new pp2.MailForm();
 										ProtoBuf.ProtoReader.NoteObject(obj, source);
 									}
-									pp2.MailForm mailForm4 = obj;
 									byte[] array2 = ProtoBuf.ProtoReader.AppendBytes(obj.strText, source);
 									if (array2 != null)
 									{
-										mailForm4.strText = array2;
+										obj.strText = array2;
 									}
 								}
 							}
@@ -222,13 +218,12 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 									obj = new pp2.MailForm();
 									ProtoBuf.ProtoReader.NoteObject(obj, source);
 								}
-								pp2.MailForm mailForm5 = obj;
 								// The same append rule applies here: existing title bytes are kept
 								// and the new bytes are added after them.
 								byte[] array3 = ProtoBuf.ProtoReader.AppendBytes(obj.strTitle, source);
 								if (array3 != null)
 								{
-									mailForm5.strTitle = array3;
+									obj.strTitle = array3;
 								}
 							}
 						}
@@ -393,8 +388,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 															obj = new pp2.OneMailAsset();
 															ProtoBuf.ProtoReader.NoteObject(obj, source);
 														}
-														pp2.OneMailAsset oneMailAsset = obj;
-														System.Collections.Generic.List<pp2.OneAttachment> list = oneMailAsset.attachments;
+														System.Collections.Generic.List<pp2.OneAttachment> list = obj.attachments;
 														System.Collections.Generic.List<pp2.OneAttachment> list2 = list;
 														if (list == null)
 														{
@@ -412,7 +406,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 														System.Collections.Generic.List<pp2.OneAttachment> list3 = (((object)list2 == list) ? null : list);
 														if (list3 != null)
 														{
-															oneMailAsset.attachments = list3;
+															obj.attachments = list3;
 														}
 													}
 												}
@@ -423,7 +417,6 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 														obj = new pp2.OneMailAsset();
 														ProtoBuf.ProtoReader.NoteObject(obj, source);
 													}
-													pp2.OneMailAsset oneMailAsset2 = obj;
 													// The current nested form is passed in, so incoming
 													// fields merge into it. A field absent from the
 													// stream keeps its present value.
@@ -437,7 +430,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 													ProtoBuf.ProtoReader.EndSubItem(token2, source);
 													if (mailForm2 != null)
 													{
-														oneMailAsset2.mailForm = mailForm2;
+														obj.mailForm = mailForm2;
 													}
 												}
 											}
@@ -448,11 +441,10 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 													obj = new pp2.OneMailAsset();
 													ProtoBuf.ProtoReader.NoteObject(obj, source);
 												}
-												pp2.OneMailAsset oneMailAsset3 = obj;
 												byte[] array = ProtoBuf.ProtoReader.AppendBytes(obj.sContent, source);
 												if (array != null)
 												{
-													oneMailAsset3.sContent = array;
+													obj.sContent = array;
 												}
 											}
 										}
@@ -636,8 +628,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 					obj = new pp2.MailAssets();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				pp2.MailAssets mailAssets = obj;
-				System.Collections.Generic.List<pp2.OneMailAsset> list = mailAssets.mails;
+				System.Collections.Generic.List<pp2.OneMailAsset> list = obj.mails;
 				System.Collections.Generic.List<pp2.OneMailAsset> list2 = list;
 				if (list == null)
 				{
@@ -658,7 +649,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 				System.Collections.Generic.List<pp2.OneMailAsset> list3 = (((object)list2 == list) ? null : list);
 				if (list3 != null)
 				{
-					mailAssets.mails = list3;
+					obj.mails = list3;
 				}
 			}
 		}
@@ -724,7 +715,6 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 								obj = new pp2.MailRewards();
 								ProtoBuf.ProtoReader.NoteObject(obj, source);
 							}
-							pp2.MailRewards mailRewards = obj;
 							pp2.OneMailAsset oneMailAsset = obj.mail;
 							ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
 							// The existing mail, if any, is passed in and merged into rather than
@@ -733,7 +723,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 							ProtoBuf.ProtoReader.EndSubItem(token2, source);
 							if (oneMailAsset2 != null)
 							{
-								mailRewards.mail = oneMailAsset2;
+								obj.mail = oneMailAsset2;
 							}
 						}
 					}
@@ -744,8 +734,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 							obj = new pp2.MailRewards();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						pp2.MailRewards mailRewards2 = obj;
-						System.Collections.Generic.List<int> list = mailRewards2.index;
+						System.Collections.Generic.List<int> list = obj.index;
 						System.Collections.Generic.List<int> list2 = list;
 						if (list == null)
 						{
@@ -772,7 +761,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 						System.Collections.Generic.List<int> list3 = (((object)list2 == list) ? null : list);
 						if (list3 != null)
 						{
-							mailRewards2.index = list3;
+							obj.index = list3;
 						}
 					}
 				}
@@ -918,13 +907,12 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 						obj = new pp2.FriendData();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					pp2.FriendData friendData = obj;
 					// name is decoded as UTF-8; the null check keeps an existing name if no string
 					// is produced.
 					string text = source.ReadString();
 					if (text != null)
 					{
-						friendData.name = text;
+						obj.name = text;
 					}
 				}
 			}
@@ -1008,8 +996,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 					obj = new pp2.FriendAsset();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				pp2.FriendAsset friendAsset = obj;
-				System.Collections.Generic.List<pp2.FriendData> list = friendAsset.kFriendAsset;
+				System.Collections.Generic.List<pp2.FriendData> list = obj.kFriendAsset;
 				System.Collections.Generic.List<pp2.FriendData> list2 = list;
 				if (list == null)
 				{
@@ -1029,7 +1016,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel
 				System.Collections.Generic.List<pp2.FriendData> list3 = (((object)list2 == list) ? null : list);
 				if (list3 != null)
 				{
-					friendAsset.kFriendAsset = list3;
+					obj.kFriendAsset = list3;
 				}
 			}
 		}
